@@ -7,9 +7,6 @@ using Object = UnityEngine.Object;
 
 
 using UnityEngine.Audio;
-[System.Serializable]
-[FriendlyName("Untitled", "")]
-[NodePath("Graphs")]
 public partial class GameOver : uScriptLogic {
    private void Relay_In_174() {
       // Concatenate takes its inputs as object arrays, so the single string is wrapped in a
