@@ -155,11 +155,10 @@ public partial class GameOver : uScriptLogic {
    }
    
    /// <summary>
-   /// This is the hours pass over local_191. While local_191 is strictly greater than
-   /// CompareInt_B_189, control goes to 192, which subtracts SubtractInt_B_192. It then goes to
-   /// 193, which adds AddInt_B_193 to local_Hours, and comes back here. When local_191 is at most
+   /// This is the hours pass over local_191. While local_191 is at least CompareInt_B_189, control goes to 192, which subtracts SubtractInt_B_192. It then goes to
+   /// 193, which adds AddInt_B_193 to local_Hours, and comes back here. When local_191 is below
    /// that bound, the remainder goes on to the minutes pass in 196. For example, if both B operands
-   /// were 3 and the increment 1, a start of 7 runs 7→4→1 and adds 2 to local_Hours. The compare
+   /// were 3 and the increment 1, a start of 6 runs 6→3→0 and adds 2 to local_Hours. The compare
    /// operand and the subtract operand are separate fields and are read independently.
    /// </summary>
    private void Relay_In_189() {
@@ -167,12 +166,12 @@ public partial class GameOver : uScriptLogic {
       logic_uScriptCon_CompareInt_uScriptCon_CompareInt_189.In(logic_uScriptCon_CompareInt_A_189, logic_uScriptCon_CompareInt_B_189);
       //pass Type System.Int32
       //to Type System.Int32
-      bool test_0 = logic_uScriptCon_CompareInt_uScriptCon_CompareInt_189.GreaterThan;
+      bool test_0 = logic_uScriptCon_CompareInt_uScriptCon_CompareInt_189.GreaterThanOrEqualTo;
       // Both outcomes are copied into locals before either branch runs. Relay_In_192 leads back
       // into this method, so by the time it returns, the shared node has been re-evaluated with a
       // smaller value. Reading LessThanOrEqualTo from the node after that call would see the
       // innermost result, and Relay_In_196 would then start once per level as the calls unwind.
-      bool test_1 = logic_uScriptCon_CompareInt_uScriptCon_CompareInt_189.LessThanOrEqualTo;
+      bool test_1 = logic_uScriptCon_CompareInt_uScriptCon_CompareInt_189.LessThan;
       if (test_0 == true) {
          Relay_In_192();
       }
@@ -186,6 +185,7 @@ public partial class GameOver : uScriptLogic {
    /// the value as read.
    /// </summary>
    private void Relay_In_190() {
+      local_Hours_System_Int32 = local_Min_System_Int32 = 0;
       logic_uScriptAct_SetInt_Value_190 = local_182_System_Int32;
       logic_uScriptAct_SetInt_uScriptAct_SetInt_190.In(logic_uScriptAct_SetInt_Value_190, out logic_uScriptAct_SetInt_Target_190);
       local_191_System_Int32 = logic_uScriptAct_SetInt_Target_190;
@@ -216,9 +216,8 @@ public partial class GameOver : uScriptLogic {
       local_194_System_Collections_Generic_List_System_Int32_.Add(local_Hours_System_Int32);
       logic_uScriptAct_AddInt_A_193 = local_194_System_Collections_Generic_List_System_Int32_.ToArray();
       logic_uScriptAct_AddInt_uScriptAct_AddInt_193.In(logic_uScriptAct_AddInt_A_193, logic_uScriptAct_AddInt_B_193, out logic_uScriptAct_AddInt_IntResult_193, out logic_uScriptAct_AddInt_FloatResult_193);
-      // local_Hours is updated by adding to its current value, not by setting it. The final count
-      // therefore includes whatever local_Hours held when the pass began. local_Min in the minutes
-      // pass works the same way.
+      // local_Hours is updated by adding to its current value, not by setting it; 190 sets it and
+      // local_Min to 0 before the passes begin, so each reading counts from zero.
       local_Hours_System_Int32 = logic_uScriptAct_AddInt_IntResult_193;
       //pass Type System.Int32
       //to Type System.Int32
@@ -241,8 +240,8 @@ public partial class GameOver : uScriptLogic {
       logic_uScriptCon_CompareInt_uScriptCon_CompareInt_196.In(logic_uScriptCon_CompareInt_A_196, logic_uScriptCon_CompareInt_B_196);
       //pass Type System.Int32
       //to Type System.Int32
-      bool test_0 = logic_uScriptCon_CompareInt_uScriptCon_CompareInt_196.GreaterThan;
-      bool test_1 = logic_uScriptCon_CompareInt_uScriptCon_CompareInt_196.LessThanOrEqualTo;
+      bool test_0 = logic_uScriptCon_CompareInt_uScriptCon_CompareInt_196.GreaterThanOrEqualTo;
+      bool test_1 = logic_uScriptCon_CompareInt_uScriptCon_CompareInt_196.LessThan;
       if (test_0 == true) {
          Relay_In_198();
       }
@@ -542,7 +541,7 @@ public partial class GameOver : uScriptLogic {
    }
    
    private void Relay_In_224() {
-      // In the seconds-only layout, local_Sec is formatted and 225 stores the result in local_215.
+      // In the seconds-only layout, local_Sec is formatted and 225 stores the result in local_181.
       logic_uScriptAct_IntToString_Target_224 = local_Sec_System_Int32;
       logic_uScriptAct_IntToString_uScriptAct_IntToString_224.In(logic_uScriptAct_IntToString_Target_224, logic_uScriptAct_IntToString_StandardFormat_224, logic_uScriptAct_IntToString_CustomFormat_224, logic_uScriptAct_IntToString_CustomCulture_224, out logic_uScriptAct_IntToString_Result_224);
       local_226_System_String = logic_uScriptAct_IntToString_Result_224;
@@ -561,11 +560,15 @@ public partial class GameOver : uScriptLogic {
       local_231_System_Collections_Generic_List_System_Object_.Add((object)local_226_System_String);
       logic_uScriptAct_Concatenate_A_225 = local_231_System_Collections_Generic_List_System_Object_.ToArray();
       logic_uScriptAct_Concatenate_uScriptAct_Concatenate_225.In(logic_uScriptAct_Concatenate_A_225, logic_uScriptAct_Concatenate_B_225, logic_uScriptAct_Concatenate_Separator_225, out logic_uScriptAct_Concatenate_Result_225);
-      local_215_System_String = logic_uScriptAct_Concatenate_Result_225;
+      local_181_System_String = logic_uScriptAct_Concatenate_Result_225;
       //pass Type System.String
       //to Type System.String
       //pass Type System.String
       //to Type System.String
+      bool test_0 = logic_uScriptAct_Concatenate_uScriptAct_Concatenate_225.Out;
+      if (test_0 == true) {
+         Relay_In_184();
+      }
    }
    
    /// <summary>

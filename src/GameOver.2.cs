@@ -701,10 +701,10 @@ public partial class GameOver : uScriptLogic
     System.Boolean logic_uScriptAct_SetInt_Out_199 = true;
     uScriptCon_CompareInt logic_uScriptCon_CompareInt_uScriptCon_CompareInt_201 = new uScriptCon_CompareInt( );
     /// <summary>
-    /// A threshold of 1 separates a count of zero from a count of one or more. Node 223 uses the
-    /// same threshold.
+    /// With GreaterThan, a threshold of 0 separates a count of zero from a count of one or more.
+    /// Nodes 223 and 227 use the same threshold.
     /// </summary>
-    System.Int32 logic_uScriptCon_CompareInt_B_201 = (int) 1;
+    System.Int32 logic_uScriptCon_CompareInt_B_201 = (int) 0;
     System.Boolean logic_uScriptCon_CompareInt_GreaterThan_201 = true;
     System.Boolean logic_uScriptCon_CompareInt_GreaterThanOrEqualTo_201 = true;
     System.Boolean logic_uScriptCon_CompareInt_EqualTo_201 = true;
@@ -767,7 +767,7 @@ public partial class GameOver : uScriptLogic
     System.String logic_uScriptAct_Concatenate_Separator_222 = string.Empty;
     System.Boolean logic_uScriptAct_Concatenate_Out_222 = true;
     uScriptCon_CompareInt logic_uScriptCon_CompareInt_uScriptCon_CompareInt_223 = new uScriptCon_CompareInt( );
-    System.Int32 logic_uScriptCon_CompareInt_B_223 = (int) 1;
+    System.Int32 logic_uScriptCon_CompareInt_B_223 = (int) 0;
     System.Boolean logic_uScriptCon_CompareInt_GreaterThan_223 = true;
     System.Boolean logic_uScriptCon_CompareInt_GreaterThanOrEqualTo_223 = true;
     System.Boolean logic_uScriptCon_CompareInt_EqualTo_223 = true;

@@ -187,12 +187,12 @@ public partial class GameOver : uScriptLogic
    /// </summary>
    GameObject logic_uScriptAct_ForEachListGameObject_go_22 = default(GameObject);
    System.Int32 logic_uScriptAct_ForEachListGameObject_currentIndex_22 = (int)0;
-   System.Int32 logic_uScriptAct_SetInt_Value_25 = (int)-1;
+   System.Int32 logic_uScriptAct_SetInt_Value_25 = (int)1;
    System.Int32 logic_uScriptAct_SetInt_Target_25 = (int)0;
    float logic_uScriptAct_Delay_Duration_27 = (float)1;
    bool logic_uScriptAct_Delay_SingleFrame_27 = (bool)false;
    bool logic_uScriptAct_Delay_DrivenDelay_27 = (bool)false;
-   System.Int32 logic_uScriptAct_SetInt_Value_28 = (int)1;
+   System.Int32 logic_uScriptAct_SetInt_Value_28 = (int)-1;
    System.Int32 logic_uScriptAct_SetInt_Target_28 = (int)0;
    System.Int32 logic_uScriptAct_SetInt_Target_29 = (int)0;
    GameObject logic_uScriptAct_ForEachListGameObject_go_30 = default(GameObject);
@@ -494,7 +494,7 @@ public partial class GameOver : uScriptLogic
    System.String logic_uScriptAct_IntToString_Result_224 = "0";
    System.String logic_uScriptAct_Concatenate_Result_225 = "";
    System.Int32 logic_uScriptCon_CompareInt_A_227 = (int)0;
-   System.Int32 logic_uScriptCon_CompareInt_B_227 = (int)1;
+   System.Int32 logic_uScriptCon_CompareInt_B_227 = (int)0;
    System.Int32 logic_uScriptAct_GetPreferenceKeyInt_DefaultValue_228 = (int)0;
    System.Int32 logic_uScriptAct_GetPreferenceKeyInt_Value_228 = default(System.Int32);
    bool logic_uScriptAct_SetString_ToUpperCase_230 = (bool)false;
