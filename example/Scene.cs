@@ -15,7 +15,7 @@ public static class Scene
 
     // Objects a running game keeps hidden until a graph shows them (the graphs find them by name
     // when they start, so they load active and are hidden after the first frame).
-    static readonly string[] StartHidden = { "UIGameOver", "newrecord", "Paper Intro", "CongratPaper" };
+    static readonly string[] StartHidden = { "UIGameOver", "newrecord", "Paper Intro" };
 
     static readonly Dictionary<string, Sprite> sprites = new Dictionary<string, Sprite>();
 
@@ -73,7 +73,17 @@ public static class Scene
         Clips(Object("Paper Intro"), ("Sheet_Arrival", 1f));
         foreach (var n in new[] { "UIGameOver", "newrecord", "Menu", "MenuInMenu", "MenuInGame", "flip", "Best score", "Score_Line", "RestartTop", "RRestart", "Rquit" }) Object(n);
 
-        var script = Object("Script", typeof(Social));
+        // "Script" loads with the rank and high-score components switched off; the graph switches them.
+        var script = new GameObject("Script");
+        script.SetActive(false);
+        script.AddComponent<Social>();
+        script.AddComponent<RetrieveRank>().enabled = false;
+        script.AddComponent<ReportHighScore>().enabled = false;
+        script.SetActive(true);
+        // Other players' best scores, as the games service holds them.
+        GooglePlayManager.instance.SubmitScore("leaderboard_best_score", "player2", 120);
+        GooglePlayManager.instance.SubmitScore("leaderboard_best_score", "player3", 60);
+        GooglePlayManager.instance.SubmitScore("leaderboard_best_score", "player4", 30);
         Share("ShareTwitter", script.GetComponent<Social>().ButtonTwitterScreenshot);
         Share("ShareFacebook", script.GetComponent<Social>().ButtonFBScreenshot);
 

@@ -855,9 +855,13 @@ public partial class GameOver : uScriptLogic
         // Game Over Text: Animation
         private void  Relay_In_61()
         {
-            // Relay_Finished_61 is empty, so nothing follows the end of this animation and no
-            // later step waits for it.
+            // Delay 64 starts once the node reports Out, counted from the start of this animation,
+            // as 77 follows 75 on the Restart path; Relay_Finished_61 is empty.
             logic_uScriptAct_PlayAnimation_uScriptAct_PlayAnimation_61.In(logic_uScriptAct_PlayAnimation_Target_61, logic_uScriptAct_PlayAnimation_Animation_61, logic_uScriptAct_PlayAnimation_SpeedFactor_61, logic_uScriptAct_PlayAnimation_AnimWrapMode_61, logic_uScriptAct_PlayAnimation_StopOtherAnimations_61);
+            if (logic_uScriptAct_PlayAnimation_uScriptAct_PlayAnimation_61.Out == true)
+            {
+                Relay_In_64();
+            }
         }
 
         // Save level information

@@ -359,7 +359,7 @@ namespace UnityEngine
         public bool Play(string animation)
         {
             var state = this[animation];
-            if (state == null) return false;
+            if (state == null || !gameObject.activeInHierarchy) return false;
             foreach (var s in states.Where(s => s != state && s.layer == state.layer)) Stop(s);
             state.enabled = true;
             state.weight = 1f;

@@ -9,10 +9,11 @@ public class GameOverTests
 {
     static GameObject master;
 
-    static void GameOver(int score, int seed = 1)
+    static void GameOver(int score, int seed = 1, int best = 0)
     {
         UnityEngine.Random.InitState(seed);
         master = Scene.Load();
+        PlayerPrefs.SetInt("BestScore", best);
         master.GetComponent<MainGame_Component>().TotalScore = score;
         Scene.Signal("Main Camera", "GameOver");
     }
@@ -35,8 +36,7 @@ public class GameOverTests
     [Fact]
     public void GameOverSignalShowsTheResultScreen()
     {
-        GameOver(42);
-        PlayerPrefs.SetInt("Rank", 3);
+        GameOver(42, best: 50);
         Engine.Run(0.4f);
         Assert.False(Host.Playing("RewardScreen", "Small_Sheet_Arrival"));
         Engine.Run(0.2f);

@@ -2,6 +2,9 @@ using System.Linq;
 using UnityEngine;
 using UnityEngine.UI;
 
+// One engine, one scene: the tests run one at a time.
+[assembly: Xunit.CollectionBehavior(DisableTestParallelization = true)]
+
 // What the tests read off the example's scene, as the host's "show" does.
 static class Host
 {
