@@ -15,7 +15,8 @@ public static class Scene
 
     // Objects a running game keeps hidden until a graph shows them (the graphs find them by name
     // when they start, so they load active and are hidden after the first frame).
-    static readonly string[] StartHidden = { "UIGameOver", "newrecord", "Paper Intro" };
+    static readonly string[] StartHidden = { "UIGameOver", "newrecord", "Start Hint", "Help First", "Help Again", "Stats Panel",
+        "Stats Games", "Stats Taps", "Stats Time", "Stats Rank", "Stats Close", "Credits Text" };
 
     static readonly Dictionary<string, Sprite> sprites = new Dictionary<string, Sprite>();
 
@@ -69,11 +70,21 @@ public static class Scene
         Object("Record Particle", typeof(ParticleSystem));
         Clips(Object("RewardScreen"), ("Small_Sheet_Arrival", 1f), ("Small_Sheet_Leaving", 0.5f));
         Clips(Object("CongratPaper"), ("Small_Sheet_Arrival", 1f));
-        Clips(Object("Paper Sheet"), ("Sheet_Leaving", 0.5f));
-        Clips(Object("Paper Intro"), ("Sheet_Arrival", 1f));
+        Clips(Object("Paper Sheet"), ("Sheet_Leaving", 0.5f), ("Sheet_Arrival", 1f));
+        Clips(Object("Paper Intro"), ("Sheet_Arrival", 1f), ("Intro_Leaving", 0.5f));
         foreach (var n in new[] { "UIGameOver", "newrecord", "Menu", "MenuInMenu", "MenuInGame", "flip", "Best score", "Score_Line", "RestartTop", "RRestart", "Rquit" }) Object(n);
 
         // "Script" loads with the rank and high-score components switched off; the graph switches them.
+        // The main menu (MainMenu graph): its buttons, sheets and the objects it shows and hides.
+        foreach (var n in new[] { "Play", "Leaderboard", "Help", "Stats", "Stats Icon", "Credits", "Close", "Start Hint", "No Score Hint",
+            "Help First", "Help Again", "Help Badge", "Stats Panel", "Stats Games", "Stats Taps", "Stats Time", "Stats Rank", "Stats Close",
+            "Stats Loading", "Arrow Left", "Arrow Right", "Credits Text", "Credits Badge", "Leaderboard Hint", "Leaderboard Badge" }) Object(n);
+        Object("Stats Best", typeof(Text));
+        Clips(Object("Help Sheet"), ("Help_First", 1f), ("Help_Again", 1f));
+        Clips(Object("Stats Sheet"), ("Stats_Arrival", 1f), ("Stats_Leaving", 0.5f));
+        Clips(Object("Credits Sheet"), ("Credits_Arrival", 1f));
+        foreach (var n in new[] { "Sound", "Music", "Vibration", "Rate", "Reset", "Back" }) Clips(Object(n), ("Press", 0.2f));
+
         var script = new GameObject("Script");
         script.SetActive(false);
         script.AddComponent<Social>();
@@ -88,6 +99,7 @@ public static class Scene
         Share("ShareFacebook", script.GetComponent<Social>().ButtonFBScreenshot);
 
         var master = Object(Master, typeof(uScript_MasterComponent), typeof(MainGame_Component));
+        master.AddComponent<MainMenu_Component>();
         var gameOver = master.AddComponent<GameOver_Component>();
         for (int k = 1; k <= 20; k++)
         {

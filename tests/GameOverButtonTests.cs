@@ -33,9 +33,9 @@ public class GameOverButtonTests
         Assert.Empty(signals);
         Engine.Run(0.5f);
         Assert.Equal(0, PlayerPrefs.GetInt("FromGame", -1));
-        Assert.Equal(new[] { "Restart" }, signals);
+        Assert.Equal(new[] { "StartGame", "Restart" }, signals);
         Engine.Run(0.5f);
-        Assert.Equal(new[] { "Restart", "EraseScore" }, signals);
+        Assert.Equal(new[] { "StartGame", "Restart", "EraseScore" }, signals);
     }
 
     [Fact]
@@ -54,7 +54,7 @@ public class GameOverButtonTests
         Assert.Empty(signals);
         Engine.Run(0.5f);
         Assert.Equal(0, PlayerPrefs.GetInt("FromGame", -1));
-        Assert.Equal(new[] { "Restart", "EraseScore" }, signals);
+        Assert.Equal(new[] { "StartGame", "Restart", "EraseScore" }, signals);
     }
 
     [Fact]
