@@ -43,6 +43,7 @@ public static class Program
 
     static void Show()
     {
+        var plain = new System.Collections.Generic.List<string>();
         foreach (var o in Engine.Objects.Where(o => o.activeSelf && o.name.Length != 2))
         {
             var parts = new System.Collections.Generic.List<string>();
@@ -51,8 +52,10 @@ public static class Program
             if (o.GetComponent<ParticleSystem>() is ParticleSystem ps) parts.Add("emission " + ps.emissionRate);
             if (o.GetComponent<Animation>() is Animation a)
                 foreach (AnimationState s in a) if (s.enabled) parts.Add("playing " + s.name);
-            Console.WriteLine("  " + o.name + (parts.Count > 0 ? ": " + string.Join(", ", parts) : ""));
+            if (parts.Count == 0) plain.Add(o.name);
+            else Console.WriteLine("  " + o.name + ": " + string.Join(", ", parts));
         }
+        Console.WriteLine("  shown: " + string.Join(", ", plain));
         Console.WriteLine("  hidden: " + string.Join(", ", Engine.Objects.Where(o => !o.activeSelf).Select(o => o.name)));
         Console.WriteLine("  grid:");
         foreach (var row in Scene.Grid()) Console.WriteLine("    " + row);
