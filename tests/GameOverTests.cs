@@ -42,6 +42,8 @@ public class GameOverTests
         Engine.Run(0.2f);
         Assert.True(Host.Playing("RewardScreen", "Small_Sheet_Arrival"));
         Engine.Run(3f);
+        var sound = master.GetComponent<AudioSource>();
+        Assert.True(sound.isPlaying && sound.clip.name == "Game_Over_Sound");
         Assert.Equal("42", Host.Text("ScoreText"));
         Assert.Equal("Comment 9", Host.Text("Comment"));
         Assert.Equal("Rank #3", Host.Text("Rank"));
