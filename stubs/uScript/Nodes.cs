@@ -292,31 +292,33 @@ public class uScriptAct_Concatenate : uScriptLogic
 
 public class uScriptAct_IntToString : uScriptLogic
 {
-    public enum FormatType { None, General, Currency, Decimal, Number, Hexadecimal }
+    public enum FormatType { None, General }
     public bool Out { get { return true; } }
 
     public void In(int Target, FormatType StandardFormat, string CustomFormat, string CustomCulture, out string Result)
     {
-        var culture = string.IsNullOrEmpty(CustomCulture) ? CultureInfo.InvariantCulture : new CultureInfo(CustomCulture);
-        string format = !string.IsNullOrEmpty(CustomFormat) ? CustomFormat
-            : StandardFormat == FormatType.Currency ? "C" : StandardFormat == FormatType.Decimal ? "D"
-            : StandardFormat == FormatType.Number ? "N" : StandardFormat == FormatType.Hexadecimal ? "X" : "G";
-        Result = Target.ToString(format, culture);
+        Result = NumberText.Format(Target, "G", CustomFormat, CustomCulture);
     }
 }
 
 public class uScriptAct_FloatToString : uScriptLogic
 {
-    public enum FormatType { None, General, Currency, FixedPoint, Number, Percent }
+    public enum FormatType { None, General, FixedPoint }
     public bool Out { get { return true; } }
 
     public void In(float Target, FormatType StandardFormat, string CustomFormat, string CustomCulture, out string Result)
     {
-        var culture = string.IsNullOrEmpty(CustomCulture) ? CultureInfo.InvariantCulture : new CultureInfo(CustomCulture);
-        string format = !string.IsNullOrEmpty(CustomFormat) ? CustomFormat
-            : StandardFormat == FormatType.Currency ? "C" : StandardFormat == FormatType.FixedPoint ? "F2"
-            : StandardFormat == FormatType.Number ? "N" : StandardFormat == FormatType.Percent ? "P" : "G";
-        Result = Target.ToString(format, culture);
+        Result = NumberText.Format(Target, StandardFormat == FormatType.FixedPoint ? "F2" : "G", CustomFormat, CustomCulture);
+    }
+}
+
+// The number formatting the two ToString nodes share: a non-empty custom format wins over the standard one.
+static class NumberText
+{
+    public static string Format(IFormattable value, string standardFormat, string customFormat, string customCulture)
+    {
+        var culture = string.IsNullOrEmpty(customCulture) ? CultureInfo.InvariantCulture : new CultureInfo(customCulture);
+        return value.ToString(string.IsNullOrEmpty(customFormat) ? standardFormat : customFormat, culture);
     }
 }
 
