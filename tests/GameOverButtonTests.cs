@@ -10,11 +10,7 @@ public class GameOverButtonTests
 
     void ResultScreen(int bestScore)
     {
-        var master = Scene.Load();
-        master.AddComponent<uScript_ReceiveSignal>().OnReceiveSignal += (o, e) => signals.Add(e.Signal);
-        PlayerPrefs.SetInt("BestScore", bestScore);
-        master.GetComponent<MainGame_Component>().TotalScore = 40;
-        Scene.Signal("Main Camera", "GameOver");
+        Host.Record(Host.GameOver(40, bestScore), signals);
         Engine.Run(3f);
     }
 

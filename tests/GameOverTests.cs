@@ -12,10 +12,7 @@ public class GameOverTests
     static void GameOver(int score, int seed = 1, int best = 0)
     {
         UnityEngine.Random.InitState(seed);
-        master = Scene.Load();
-        PlayerPrefs.SetInt("BestScore", best);
-        master.GetComponent<MainGame_Component>().TotalScore = score;
-        Scene.Signal("Main Camera", "GameOver");
+        master = Host.GameOver(score, best);
     }
 
     static string Panel() { var s = Host.Get("StatsImage").GetComponent<Image>().sprite; return s == null ? null : s.name; }

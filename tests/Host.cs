@@ -1,3 +1,4 @@
+using System.Collections.Generic;
 using System.Linq;
 using UnityEngine;
 using UnityEngine.UI;
@@ -13,4 +14,18 @@ static class Host
     public static bool Shown(string name) { return Get(name).activeSelf; }
     public static bool Playing(string name, string clip) { return Get(name).GetComponent<Animation>().IsPlaying(clip); }
     public static void Click(string name) { Engine.Tap(Get(name)); }
+
+    // Keeps every signal that reaches the master object.
+    public static void Record(GameObject master, List<string> signals) { master.AddComponent<uScript_ReceiveSignal>().OnReceiveSignal += (o, e) => signals.Add(e.Signal); }
+
+    // A finished game, as the main-game graph leaves it: the best score saved, the score on the
+    // master object, and the GameOver signal on "Main Camera".
+    public static GameObject GameOver(int score, int bestScore)
+    {
+        var master = Scene.Load();
+        PlayerPrefs.SetInt("BestScore", bestScore);
+        master.GetComponent<MainGame_Component>().TotalScore = score;
+        Scene.Signal("Main Camera", "GameOver");
+        return master;
+    }
 }

@@ -10,8 +10,7 @@ public class MainMenuTests
 
     void Menu(int bestScore = 0, int inGame = 0)
     {
-        var master = Scene.Load();
-        master.AddComponent<uScript_ReceiveSignal>().OnReceiveSignal += (o, e) => signals.Add(e.Signal);
+        Host.Record(Scene.Load(), signals);
         PlayerPrefs.SetInt("BestScore", bestScore);
         PlayerPrefs.SetInt("InGame", inGame);
     }
