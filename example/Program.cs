@@ -8,7 +8,7 @@ using UnityEngine.UI;
 /// The host: loads the scene, then reads one action a line from standard input.
 ///   wait SECONDS         runs frames for that long
 ///   click NAME           taps the object
-///   pref KEY VALUE       sets a saved int preference
+///   pref KEY VALUE       sets a saved preference: a float when VALUE has a decimal point, else an int
 ///   score N              the TotalScore a finished game leaves on the master object
 ///   signal OBJECT NAME   sends a signal, as the main-game graph does
 ///   seed N               seeds the random draws (the stats panel, the sweep order)
@@ -31,7 +31,11 @@ public static class Program
             {
                 case "wait": Engine.Run(float.Parse(arg, CultureInfo.InvariantCulture)); break;
                 case "click": Engine.Tap(Engine.Objects.FirstOrDefault(o => o.name == arg)); break;
-                case "pref": var kv = arg.Split(' '); PlayerPrefs.SetInt(kv[0], int.Parse(kv[1])); break;
+                case "pref":
+                    var kv = arg.Split(' ');
+                    if (kv[1].Contains('.')) PlayerPrefs.SetFloat(kv[0], float.Parse(kv[1], CultureInfo.InvariantCulture));
+                    else PlayerPrefs.SetInt(kv[0], int.Parse(kv[1]));
+                    break;
                 case "score": master.GetComponent<MainGame_Component>().TotalScore = int.Parse(arg); break;
                 case "signal": var i = arg.LastIndexOf(' '); Scene.Signal(arg.Substring(0, i), arg.Substring(i + 1)); break;
                 case "seed": UnityEngine.Random.InitState(int.Parse(arg)); break;
