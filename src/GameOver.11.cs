@@ -169,7 +169,7 @@ public partial class GameOver : uScriptLogic {
       bool test_0 = logic_uScriptCon_CompareInt_uScriptCon_CompareInt_189.GreaterThanOrEqualTo;
       // Both outcomes are copied into locals before either branch runs. Relay_In_192 leads back
       // into this method, so by the time it returns, the shared node has been re-evaluated with a
-      // smaller value. Reading LessThanOrEqualTo from the node after that call would see the
+      // smaller value. Reading LessThan from the node after that call would see the
       // innermost result, and Relay_In_196 would then start once per level as the calls unwind.
       bool test_1 = logic_uScriptCon_CompareInt_uScriptCon_CompareInt_189.LessThan;
       if (test_0 == true) {
