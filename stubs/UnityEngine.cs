@@ -387,5 +387,5 @@ namespace UnityEngine
     }
 }
 
-// GameOver.11.cs has a using line for this namespace and calls nothing in it.
+// GameOver.Relays174to248.cs has a using line for this namespace and calls nothing in it.
 namespace UnityEngine.Audio { internal static class NamespaceMarker { } }

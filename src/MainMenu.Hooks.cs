@@ -3,7 +3,7 @@ using UnityEngine;
 public partial class MainMenu : uScriptLogic
 {
    /// <summary>
-   /// Hands the owner object to every node of the graph, as GameOver.6.cs does; a Send Signal node
+   /// Hands the owner object to every node of the graph, as GameOver.Lifecycle.cs does; a Send Signal node
    /// with no target signals this owner.
    /// </summary>
    public override void SetParent(GameObject g)
@@ -84,7 +84,7 @@ public partial class MainMenu : uScriptLogic
    }
 
    /// <summary>
-   /// Finds the scene objects this graph drives by name. As in GameOver.4.cs, an empty field is
+   /// Finds the scene objects this graph drives by name. As in GameOver.SyncUnityHooks.cs, an empty field is
    /// always searched again and a filled one is kept once registered.
    /// </summary>
    private void SyncUnityHooks()
@@ -337,7 +337,7 @@ public partial class MainMenu : uScriptLogic
    }
 
    /// <summary>
-   /// Brings every _previous shadow up to date and hooks the listeners, as GameOver.5.cs does.
+   /// Brings every _previous shadow up to date and hooks the listeners, as GameOver.EventListeners.cs does.
    /// </summary>
    private void RegisterForUnityHooks()
    {
@@ -802,7 +802,7 @@ public partial class MainMenu : uScriptLogic
    }
 
    /// <summary>
-   /// Copies the stored graph string into the label, as GameOver.3.cs does.
+   /// Copies the stored graph string into the label, as GameOver.Properties.cs does.
    /// </summary>
    private void property_text_Detox_ScriptEditor_Parameter_text_2_Set_Refresh()
    {
@@ -814,7 +814,7 @@ public partial class MainMenu : uScriptLogic
    }
 
    /// <summary>
-   /// Copies the stored graph string into the label, as GameOver.3.cs does.
+   /// Copies the stored graph string into the label, as GameOver.Properties.cs does.
    /// </summary>
    private void property_text_Detox_ScriptEditor_Parameter_text_24_Set_Refresh()
    {
