@@ -89,13 +89,13 @@ public partial class GameOver : uScriptLogic
     /// A speed factor of 1 plays the clip at its authored rate. A factor of 2 would halve its
     /// length and shorten every wait that is tuned to it.
     /// </summary>
-    System.Single logic_uScriptAct_PlayAnimation_SpeedFactor_1 = (float) 1;
+    System.Single logic_uScriptAct_PlayAnimation_SpeedFactor_1 = 1;
     /// <summary>
     /// StopOtherAnimations is true here and on every other PlayAnimation node in this class (61,
     /// 75, 89, 104, 115, 116). Starting any of these clips therefore stops whatever clip is already
     /// running on the same target, so an arrival and a leaving clip on one sheet do not overlap.
     /// </summary>
-    System.Boolean logic_uScriptAct_PlayAnimation_StopOtherAnimations_1 = (bool) true;
+    System.Boolean logic_uScriptAct_PlayAnimation_StopOtherAnimations_1 = true;
     /// <summary>
     /// Result flags start true. A read before the node has run sees true, not false.
     /// </summary>
@@ -120,7 +120,7 @@ public partial class GameOver : uScriptLogic
     /// Value 1 is the only fixed input among the SetInt nodes. Nodes 9, 29 and 45 all set 1. The
     /// other SetInt nodes declare no value field, so their value is not fixed here.
     /// </summary>
-    System.Int32 logic_uScriptAct_SetInt_Value_9 = (int) 1;
+    System.Int32 logic_uScriptAct_SetInt_Value_9 = 1;
     System.Boolean logic_uScriptAct_SetInt_Out_9 = true;
     uScriptAct_SetInt logic_uScriptAct_SetInt_uScriptAct_SetInt_11 = new uScriptAct_SetInt( );
     System.Boolean logic_uScriptAct_SetInt_Out_11 = true;
@@ -156,7 +156,7 @@ public partial class GameOver : uScriptLogic
     /// A cap of 3 limits this switch to Output1 through Output3. The Output4 to Output6 flags are
     /// still declared but lie outside the range this cap allows. Node 145 uses the full six.
     /// </summary>
-    System.Int32 logic_uScriptCon_RandomSwitch_MaxOutputUsed_20 = (int) 3;
+    System.Int32 logic_uScriptCon_RandomSwitch_MaxOutputUsed_20 = 3;
     System.Boolean logic_uScriptCon_RandomSwitch_Output1_20 = true;
     System.Boolean logic_uScriptCon_RandomSwitch_Output2_20 = true;
     System.Boolean logic_uScriptCon_RandomSwitch_Output3_20 = true;
@@ -177,7 +177,7 @@ public partial class GameOver : uScriptLogic
     uScriptAct_SetInt logic_uScriptAct_SetInt_uScriptAct_SetInt_28 = new uScriptAct_SetInt( );
     System.Boolean logic_uScriptAct_SetInt_Out_28 = true;
     uScriptAct_SetInt logic_uScriptAct_SetInt_uScriptAct_SetInt_29 = new uScriptAct_SetInt( );
-    System.Int32 logic_uScriptAct_SetInt_Value_29 = (int) 1;
+    System.Int32 logic_uScriptAct_SetInt_Value_29 = 1;
     System.Boolean logic_uScriptAct_SetInt_Out_29 = true;
     uScriptAct_ForEachListGameObject logic_uScriptAct_ForEachListGameObject_uScriptAct_ForEachListGameObject_30 = new uScriptAct_ForEachListGameObject( );
     GameObject[] logic_uScriptAct_ForEachListGameObject_GameObjectList_30 = new GameObject[] {};
@@ -210,7 +210,7 @@ public partial class GameOver : uScriptLogic
     System.Boolean logic_uScriptAct_ForEachListGameObject_Done_42 = true;
     System.Boolean logic_uScriptAct_ForEachListGameObject_Iteration_42 = true;
     uScriptAct_SetInt logic_uScriptAct_SetInt_uScriptAct_SetInt_45 = new uScriptAct_SetInt( );
-    System.Int32 logic_uScriptAct_SetInt_Value_45 = (int) 1;
+    System.Int32 logic_uScriptAct_SetInt_Value_45 = 1;
     System.Boolean logic_uScriptAct_SetInt_Out_45 = true;
     uScriptAct_Toggle logic_uScriptAct_Toggle_uScriptAct_Toggle_46 = new uScriptAct_Toggle( );
     GameObject[] logic_uScriptAct_Toggle_Target_46 = new GameObject[1];
@@ -268,8 +268,8 @@ public partial class GameOver : uScriptLogic
     uScriptAct_PlayAnimation logic_uScriptAct_PlayAnimation_uScriptAct_PlayAnimation_61 = new uScriptAct_PlayAnimation( );
     GameObject[] logic_uScriptAct_PlayAnimation_Target_61 = new GameObject[1];
     System.String logic_uScriptAct_PlayAnimation_Animation_61 = "Small_Sheet_Arrival";
-    System.Single logic_uScriptAct_PlayAnimation_SpeedFactor_61 = (float) 1;
-    System.Boolean logic_uScriptAct_PlayAnimation_StopOtherAnimations_61 = (bool) true;
+    System.Single logic_uScriptAct_PlayAnimation_SpeedFactor_61 = 1;
+    System.Boolean logic_uScriptAct_PlayAnimation_StopOtherAnimations_61 = true;
     System.Boolean logic_uScriptAct_PlayAnimation_Out_61 = true;
     uScriptAct_SetPreferenceKeyInt logic_uScriptAct_SetPreferenceKeyInt_uScriptAct_SetPreferenceKeyInt_63 = new uScriptAct_SetPreferenceKeyInt( );
     /// <summary>
@@ -283,7 +283,7 @@ public partial class GameOver : uScriptLogic
     /// Each run waits a full second here, twice as long as its opening 0.5 s delay at node 58 or
     /// node 71.
     /// </summary>
-    System.Single logic_uScriptAct_Delay_Duration_64 = (float) 1;
+    System.Single logic_uScriptAct_Delay_Duration_64 = 1;
     System.Boolean logic_uScriptAct_Delay_Immediate_64 = true;
     System.Boolean logic_uScriptAct_Delay_AfterDelay_64 = true;
     System.Boolean logic_uScriptAct_Delay_Stopped_64 = true;
@@ -324,14 +324,14 @@ public partial class GameOver : uScriptLogic
     /// first route brings in Small_Sheet with Small_Sheet_Arrival.
     /// </summary>
     System.String logic_uScriptAct_PlayAnimation_Animation_75 = "Sheet_Leaving";
-    System.Single logic_uScriptAct_PlayAnimation_SpeedFactor_75 = (float) 1;
-    System.Boolean logic_uScriptAct_PlayAnimation_StopOtherAnimations_75 = (bool) true;
+    System.Single logic_uScriptAct_PlayAnimation_SpeedFactor_75 = 1;
+    System.Boolean logic_uScriptAct_PlayAnimation_StopOtherAnimations_75 = true;
     System.Boolean logic_uScriptAct_PlayAnimation_Out_75 = true;
     uScriptAct_SetPreferenceKeyInt logic_uScriptAct_SetPreferenceKeyInt_uScriptAct_SetPreferenceKeyInt_76 = new uScriptAct_SetPreferenceKeyInt( );
     System.String logic_uScriptAct_SetPreferenceKeyInt_KeyName_76 = "FromGame";
     System.Boolean logic_uScriptAct_SetPreferenceKeyInt_Out_76 = true;
     uScriptAct_Delay logic_uScriptAct_Delay_uScriptAct_Delay_77 = new uScriptAct_Delay( );
-    System.Single logic_uScriptAct_Delay_Duration_77 = (float) 1;
+    System.Single logic_uScriptAct_Delay_Duration_77 = 1;
     System.Boolean logic_uScriptAct_Delay_Immediate_77 = true;
     System.Boolean logic_uScriptAct_Delay_AfterDelay_77 = true;
     System.Boolean logic_uScriptAct_Delay_Stopped_77 = true;
@@ -367,8 +367,8 @@ public partial class GameOver : uScriptLogic
     /// 115. Each pair must keep the same literal.
     /// </summary>
     System.String logic_uScriptAct_PlayAnimation_Animation_89 = "Small_Sheet_Leaving";
-    System.Single logic_uScriptAct_PlayAnimation_SpeedFactor_89 = (float) 1;
-    System.Boolean logic_uScriptAct_PlayAnimation_StopOtherAnimations_89 = (bool) true;
+    System.Single logic_uScriptAct_PlayAnimation_SpeedFactor_89 = 1;
+    System.Boolean logic_uScriptAct_PlayAnimation_StopOtherAnimations_89 = true;
     System.Boolean logic_uScriptAct_PlayAnimation_Out_89 = true;
     uScriptAct_Toggle logic_uScriptAct_Toggle_uScriptAct_Toggle_90 = new uScriptAct_Toggle( );
     GameObject[] logic_uScriptAct_Toggle_Target_90 = new GameObject[] {};
@@ -390,8 +390,8 @@ public partial class GameOver : uScriptLogic
     /// once, until something reopens it. Node 318 is declared the same way. Node 249 declares
     /// neither setting.
     /// </summary>
-    System.Boolean logic_uScriptCon_Gate_StartOpen_100 = (bool) true;
-    System.Int32 logic_uScriptCon_Gate_AutoCloseCount_100 = (int) 1;
+    System.Boolean logic_uScriptCon_Gate_StartOpen_100 = true;
+    System.Int32 logic_uScriptCon_Gate_AutoCloseCount_100 = 1;
     uScriptAct_Toggle logic_uScriptAct_Toggle_uScriptAct_Toggle_101 = new uScriptAct_Toggle( );
     GameObject[] logic_uScriptAct_Toggle_Target_101 = new GameObject[] {};
     System.Boolean logic_uScriptAct_Toggle_Out_101 = true;
@@ -406,8 +406,8 @@ public partial class GameOver : uScriptLogic
     /// nodes 1 and 61.
     /// </summary>
     System.String logic_uScriptAct_PlayAnimation_Animation_104 = "Sheet_Arrival";
-    System.Single logic_uScriptAct_PlayAnimation_SpeedFactor_104 = (float) 1;
-    System.Boolean logic_uScriptAct_PlayAnimation_StopOtherAnimations_104 = (bool) true;
+    System.Single logic_uScriptAct_PlayAnimation_SpeedFactor_104 = 1;
+    System.Boolean logic_uScriptAct_PlayAnimation_StopOtherAnimations_104 = true;
     System.Boolean logic_uScriptAct_PlayAnimation_Out_104 = true;
     uScriptAct_GetPreferenceKeyInt logic_uScriptAct_GetPreferenceKeyInt_uScriptAct_GetPreferenceKeyInt_105 = new uScriptAct_GetPreferenceKeyInt( );
     /// <summary>
@@ -435,14 +435,14 @@ public partial class GameOver : uScriptLogic
     uScriptAct_PlayAnimation logic_uScriptAct_PlayAnimation_uScriptAct_PlayAnimation_115 = new uScriptAct_PlayAnimation( );
     GameObject[] logic_uScriptAct_PlayAnimation_Target_115 = new GameObject[1];
     System.String logic_uScriptAct_PlayAnimation_Animation_115 = "Sheet_Leaving";
-    System.Single logic_uScriptAct_PlayAnimation_SpeedFactor_115 = (float) 1;
-    System.Boolean logic_uScriptAct_PlayAnimation_StopOtherAnimations_115 = (bool) true;
+    System.Single logic_uScriptAct_PlayAnimation_SpeedFactor_115 = 1;
+    System.Boolean logic_uScriptAct_PlayAnimation_StopOtherAnimations_115 = true;
     System.Boolean logic_uScriptAct_PlayAnimation_Out_115 = true;
     uScriptAct_PlayAnimation logic_uScriptAct_PlayAnimation_uScriptAct_PlayAnimation_116 = new uScriptAct_PlayAnimation( );
     GameObject[] logic_uScriptAct_PlayAnimation_Target_116 = new GameObject[1];
     System.String logic_uScriptAct_PlayAnimation_Animation_116 = "Small_Sheet_Leaving";
-    System.Single logic_uScriptAct_PlayAnimation_SpeedFactor_116 = (float) 1;
-    System.Boolean logic_uScriptAct_PlayAnimation_StopOtherAnimations_116 = (bool) true;
+    System.Single logic_uScriptAct_PlayAnimation_SpeedFactor_116 = 1;
+    System.Boolean logic_uScriptAct_PlayAnimation_StopOtherAnimations_116 = true;
     System.Boolean logic_uScriptAct_PlayAnimation_Out_116 = true;
     uScriptCon_CompareInt logic_uScriptCon_CompareInt_uScriptCon_CompareInt_117 = new uScriptCon_CompareInt( );
     System.Boolean logic_uScriptCon_CompareInt_GreaterThan_117 = true;
@@ -533,7 +533,7 @@ public partial class GameOver : uScriptLogic
     /// and average time between taps. Adding or removing a panel means changing this count as well.
     /// Otherwise an output either never fires or has nothing behind it.
     /// </summary>
-    System.Int32 logic_uScriptCon_RandomSwitch_MaxOutputUsed_145 = (int) 6;
+    System.Int32 logic_uScriptCon_RandomSwitch_MaxOutputUsed_145 = 6;
     System.Boolean logic_uScriptCon_RandomSwitch_Output1_145 = true;
     System.Boolean logic_uScriptCon_RandomSwitch_Output2_145 = true;
     System.Boolean logic_uScriptCon_RandomSwitch_Output3_145 = true;
@@ -649,7 +649,7 @@ public partial class GameOver : uScriptLogic
     /// at node 192 and the add of 1 at node 193. Example: 7384 s passes the test twice, leaving
     /// 3784 and then 184, so the hour count reaches 2.
     /// </summary>
-    System.Int32 logic_uScriptCon_CompareInt_B_189 = (int) 3600;
+    System.Int32 logic_uScriptCon_CompareInt_B_189 = 3600;
     System.Boolean logic_uScriptCon_CompareInt_GreaterThan_189 = true;
     System.Boolean logic_uScriptCon_CompareInt_GreaterThanOrEqualTo_189 = true;
     System.Boolean logic_uScriptCon_CompareInt_EqualTo_189 = true;
@@ -663,7 +663,7 @@ public partial class GameOver : uScriptLogic
     /// This subtraction must use the same value as the comparison at node 189. If the two differ,
     /// the remainder either keeps an hour or more, or drops below zero.
     /// </summary>
-    System.Int32 logic_uScriptAct_SubtractInt_B_192 = (int) 3600;
+    System.Int32 logic_uScriptAct_SubtractInt_B_192 = 3600;
     System.Boolean logic_uScriptAct_SubtractInt_Out_192 = true;
     uScriptAct_AddInt logic_uScriptAct_AddInt_uScriptAct_AddInt_193 = new uScriptAct_AddInt( );
     System.Int32[] logic_uScriptAct_AddInt_A_193 = new System.Int32[] {};
@@ -671,14 +671,14 @@ public partial class GameOver : uScriptLogic
     /// Each pass adds exactly 1, so the hour count equals the number of 3600 s blocks removed.
     /// </summary>
     System.Int32[] logic_uScriptAct_AddInt_B_193 = new System.Int32[] {
-            (int) 1};
+            1};
     System.Boolean logic_uScriptAct_AddInt_Out_193 = true;
     uScriptCon_CompareInt logic_uScriptCon_CompareInt_uScriptCon_CompareInt_196 = new uScriptCon_CompareInt( );
     /// <summary>
     /// 60 is the number of seconds in a minute. It works with the subtraction at node 198 and the
     /// add at node 197. Continuing the example, the 184 s left over gives 3 minutes and 4 s.
     /// </summary>
-    System.Int32 logic_uScriptCon_CompareInt_B_196 = (int) 60;
+    System.Int32 logic_uScriptCon_CompareInt_B_196 = 60;
     System.Boolean logic_uScriptCon_CompareInt_GreaterThan_196 = true;
     System.Boolean logic_uScriptCon_CompareInt_GreaterThanOrEqualTo_196 = true;
     System.Boolean logic_uScriptCon_CompareInt_EqualTo_196 = true;
@@ -688,14 +688,14 @@ public partial class GameOver : uScriptLogic
     uScriptAct_AddInt logic_uScriptAct_AddInt_uScriptAct_AddInt_197 = new uScriptAct_AddInt( );
     System.Int32[] logic_uScriptAct_AddInt_A_197 = new System.Int32[] {};
     System.Int32[] logic_uScriptAct_AddInt_B_197 = new System.Int32[] {
-            (int) 1};
+            1};
     System.Boolean logic_uScriptAct_AddInt_Out_197 = true;
     uScriptAct_SubtractInt logic_uScriptAct_SubtractInt_uScriptAct_SubtractInt_198 = new uScriptAct_SubtractInt( );
     /// <summary>
     /// This subtraction must match the 60 compared at node 196, for the same reason as the hour
     /// pair.
     /// </summary>
-    System.Int32 logic_uScriptAct_SubtractInt_B_198 = (int) 60;
+    System.Int32 logic_uScriptAct_SubtractInt_B_198 = 60;
     System.Boolean logic_uScriptAct_SubtractInt_Out_198 = true;
     uScriptAct_SetInt logic_uScriptAct_SetInt_uScriptAct_SetInt_199 = new uScriptAct_SetInt( );
     System.Boolean logic_uScriptAct_SetInt_Out_199 = true;
@@ -704,7 +704,7 @@ public partial class GameOver : uScriptLogic
     /// With GreaterThan, a threshold of 0 separates a count of zero from a count of one or more.
     /// Nodes 223 and 227 use the same threshold.
     /// </summary>
-    System.Int32 logic_uScriptCon_CompareInt_B_201 = (int) 0;
+    System.Int32 logic_uScriptCon_CompareInt_B_201 = 0;
     System.Boolean logic_uScriptCon_CompareInt_GreaterThan_201 = true;
     System.Boolean logic_uScriptCon_CompareInt_GreaterThanOrEqualTo_201 = true;
     System.Boolean logic_uScriptCon_CompareInt_EqualTo_201 = true;
@@ -767,7 +767,7 @@ public partial class GameOver : uScriptLogic
     System.String logic_uScriptAct_Concatenate_Separator_222 = string.Empty;
     System.Boolean logic_uScriptAct_Concatenate_Out_222 = true;
     uScriptCon_CompareInt logic_uScriptCon_CompareInt_uScriptCon_CompareInt_223 = new uScriptCon_CompareInt( );
-    System.Int32 logic_uScriptCon_CompareInt_B_223 = (int) 0;
+    System.Int32 logic_uScriptCon_CompareInt_B_223 = 0;
     System.Boolean logic_uScriptCon_CompareInt_GreaterThan_223 = true;
     System.Boolean logic_uScriptCon_CompareInt_GreaterThanOrEqualTo_223 = true;
     System.Boolean logic_uScriptCon_CompareInt_EqualTo_223 = true;
@@ -1030,7 +1030,7 @@ public partial class GameOver : uScriptLogic
     /// Node 316 waits 5 s and node 317 waits 3.5 s. Node 319 waits 45 s, far longer than any other
     /// wait in this class. Node 320 waits 0.5 s.
     /// </summary>
-    System.Single logic_uScriptAct_Delay_Duration_316 = (float) 5;
+    System.Single logic_uScriptAct_Delay_Duration_316 = 5;
     System.Boolean logic_uScriptAct_Delay_Immediate_316 = true;
     System.Boolean logic_uScriptAct_Delay_AfterDelay_316 = true;
     System.Boolean logic_uScriptAct_Delay_Stopped_316 = true;
@@ -1040,10 +1040,10 @@ public partial class GameOver : uScriptLogic
     System.Boolean logic_uScriptAct_Delay_AfterDelay_317 = true;
     System.Boolean logic_uScriptAct_Delay_Stopped_317 = true;
     uScriptCon_Gate logic_uScriptCon_Gate_uScriptCon_Gate_318 = new uScriptCon_Gate( );
-    System.Boolean logic_uScriptCon_Gate_StartOpen_318 = (bool) true;
-    System.Int32 logic_uScriptCon_Gate_AutoCloseCount_318 = (int) 1;
+    System.Boolean logic_uScriptCon_Gate_StartOpen_318 = true;
+    System.Int32 logic_uScriptCon_Gate_AutoCloseCount_318 = 1;
     uScriptAct_Delay logic_uScriptAct_Delay_uScriptAct_Delay_319 = new uScriptAct_Delay( );
-    System.Single logic_uScriptAct_Delay_Duration_319 = (float) 45;
+    System.Single logic_uScriptAct_Delay_Duration_319 = 45;
     System.Boolean logic_uScriptAct_Delay_Immediate_319 = true;
     System.Boolean logic_uScriptAct_Delay_AfterDelay_319 = true;
     System.Boolean logic_uScriptAct_Delay_Stopped_319 = true;
@@ -1057,7 +1057,7 @@ public partial class GameOver : uScriptLogic
     /// Nodes 321 and 323 compare against fixed values of 50 and 100. All other CompareInt nodes
     /// except 189, 196, 201 and 223 declare no fixed B.
     /// </summary>
-    System.Int32 logic_uScriptCon_CompareInt_B_321 = (int) 50;
+    System.Int32 logic_uScriptCon_CompareInt_B_321 = 50;
     System.Boolean logic_uScriptCon_CompareInt_GreaterThan_321 = true;
     System.Boolean logic_uScriptCon_CompareInt_GreaterThanOrEqualTo_321 = true;
     System.Boolean logic_uScriptCon_CompareInt_EqualTo_321 = true;
@@ -1065,7 +1065,7 @@ public partial class GameOver : uScriptLogic
     System.Boolean logic_uScriptCon_CompareInt_LessThanOrEqualTo_321 = true;
     System.Boolean logic_uScriptCon_CompareInt_LessThan_321 = true;
     uScriptCon_CompareInt logic_uScriptCon_CompareInt_uScriptCon_CompareInt_323 = new uScriptCon_CompareInt( );
-    System.Int32 logic_uScriptCon_CompareInt_B_323 = (int) 100;
+    System.Int32 logic_uScriptCon_CompareInt_B_323 = 100;
     System.Boolean logic_uScriptCon_CompareInt_GreaterThan_323 = true;
     System.Boolean logic_uScriptCon_CompareInt_GreaterThanOrEqualTo_323 = true;
     System.Boolean logic_uScriptCon_CompareInt_EqualTo_323 = true;

@@ -13,7 +13,7 @@ public partial class GameOver : uScriptLogic {
       // one-element array. Concatenate_B_174 and the separator are not assigned in this method, so
       // their current values are used.
       List<object> local_175_System_Collections_Generic_List_System_Object_ = new List<object>();
-      local_175_System_Collections_Generic_List_System_Object_.Add((object)local_173_System_String);
+      local_175_System_Collections_Generic_List_System_Object_.Add(local_173_System_String);
       logic_uScriptAct_Concatenate_A_174 = local_175_System_Collections_Generic_List_System_Object_.ToArray();
       // The result goes to local_169, and the chain continues in Relay_In_170.
       logic_uScriptAct_Concatenate_uScriptAct_Concatenate_174.In(logic_uScriptAct_Concatenate_A_174, logic_uScriptAct_Concatenate_B_174, logic_uScriptAct_Concatenate_Separator_174, out logic_uScriptAct_Concatenate_Result_174);
@@ -84,7 +84,7 @@ public partial class GameOver : uScriptLogic {
    
    private void Relay_In_183() {
       List<object> local_184_System_Collections_Generic_List_System_Object_ = new List<object>();
-      local_184_System_Collections_Generic_List_System_Object_.Add((object)local_186_System_String);
+      local_184_System_Collections_Generic_List_System_Object_.Add(local_186_System_String);
       logic_uScriptAct_Concatenate_A_183 = local_184_System_Collections_Generic_List_System_Object_.ToArray();
       // The result becomes local_210, the seconds part that 212 appends last.
       logic_uScriptAct_Concatenate_uScriptAct_Concatenate_183.In(logic_uScriptAct_Concatenate_A_183, logic_uScriptAct_Concatenate_B_183, logic_uScriptAct_Concatenate_Separator_183, out logic_uScriptAct_Concatenate_Result_183);
@@ -335,7 +335,7 @@ public partial class GameOver : uScriptLogic {
    
    private void Relay_In_204() {
       List<object> local_206_System_Collections_Generic_List_System_Object_ = new List<object>();
-      local_206_System_Collections_Generic_List_System_Object_.Add((object)local_205_System_String);
+      local_206_System_Collections_Generic_List_System_Object_.Add(local_205_System_String);
       logic_uScriptAct_Concatenate_A_204 = local_206_System_Collections_Generic_List_System_Object_.ToArray();
       // The result becomes local_203, the hours part that 211 places first.
       logic_uScriptAct_Concatenate_uScriptAct_Concatenate_204.In(logic_uScriptAct_Concatenate_A_204, logic_uScriptAct_Concatenate_B_204, logic_uScriptAct_Concatenate_Separator_204, out logic_uScriptAct_Concatenate_Result_204);
@@ -368,7 +368,7 @@ public partial class GameOver : uScriptLogic {
    
    private void Relay_In_209() {
       List<object> local_213_System_Collections_Generic_List_System_Object_ = new List<object>();
-      local_213_System_Collections_Generic_List_System_Object_.Add((object)local_207_System_String);
+      local_213_System_Collections_Generic_List_System_Object_.Add(local_207_System_String);
       logic_uScriptAct_Concatenate_A_209 = local_213_System_Collections_Generic_List_System_Object_.ToArray();
       // The output goes into local_206_System_String, which 211 reads as the minutes part. Despite
       // the similar name, it is a different field from the list local used in Relay_In_204.
@@ -392,10 +392,10 @@ public partial class GameOver : uScriptLogic {
    /// </summary>
    private void Relay_In_211() {
       List<object> local_214_System_Collections_Generic_List_System_Object_ = new List<object>();
-      local_214_System_Collections_Generic_List_System_Object_.Add((object)local_203_System_String);
+      local_214_System_Collections_Generic_List_System_Object_.Add(local_203_System_String);
       logic_uScriptAct_Concatenate_A_211 = local_214_System_Collections_Generic_List_System_Object_.ToArray();
       List<object> local_215_System_Collections_Generic_List_System_Object_ = new List<object>();
-      local_215_System_Collections_Generic_List_System_Object_.Add((object)local_206_System_String);
+      local_215_System_Collections_Generic_List_System_Object_.Add(local_206_System_String);
       logic_uScriptAct_Concatenate_B_211 = local_215_System_Collections_Generic_List_System_Object_.ToArray();
       logic_uScriptAct_Concatenate_uScriptAct_Concatenate_211.In(logic_uScriptAct_Concatenate_A_211, logic_uScriptAct_Concatenate_B_211, logic_uScriptAct_Concatenate_Separator_211, out logic_uScriptAct_Concatenate_Result_211);
       local_213_System_String = logic_uScriptAct_Concatenate_Result_211;
@@ -416,10 +416,10 @@ public partial class GameOver : uScriptLogic {
    /// </summary>
    private void Relay_In_212() {
       List<object> local_216_System_Collections_Generic_List_System_Object_ = new List<object>();
-      local_216_System_Collections_Generic_List_System_Object_.Add((object)local_213_System_String);
+      local_216_System_Collections_Generic_List_System_Object_.Add(local_213_System_String);
       logic_uScriptAct_Concatenate_A_212 = local_216_System_Collections_Generic_List_System_Object_.ToArray();
       List<object> local_217_System_Collections_Generic_List_System_Object_ = new List<object>();
-      local_217_System_Collections_Generic_List_System_Object_.Add((object)local_210_System_String);
+      local_217_System_Collections_Generic_List_System_Object_.Add(local_210_System_String);
       logic_uScriptAct_Concatenate_B_212 = local_217_System_Collections_Generic_List_System_Object_.ToArray();
       logic_uScriptAct_Concatenate_uScriptAct_Concatenate_212.In(logic_uScriptAct_Concatenate_A_212, logic_uScriptAct_Concatenate_B_212, logic_uScriptAct_Concatenate_Separator_212, out logic_uScriptAct_Concatenate_Result_212);
       local_181_System_String = logic_uScriptAct_Concatenate_Result_212;
@@ -467,7 +467,7 @@ public partial class GameOver : uScriptLogic {
    
    private void Relay_In_218() {
       List<object> local_221_System_Collections_Generic_List_System_Object_ = new List<object>();
-      local_221_System_Collections_Generic_List_System_Object_.Add((object)local_219_System_String);
+      local_221_System_Collections_Generic_List_System_Object_.Add(local_219_System_String);
       logic_uScriptAct_Concatenate_A_218 = local_221_System_Collections_Generic_List_System_Object_.ToArray();
       logic_uScriptAct_Concatenate_uScriptAct_Concatenate_218.In(logic_uScriptAct_Concatenate_A_218, logic_uScriptAct_Concatenate_B_218, logic_uScriptAct_Concatenate_Separator_218, out logic_uScriptAct_Concatenate_Result_218);
       local_215_System_String = logic_uScriptAct_Concatenate_Result_218;
@@ -487,10 +487,10 @@ public partial class GameOver : uScriptLogic {
    /// </summary>
    private void Relay_In_221() {
       List<object> local_224_System_Collections_Generic_List_System_Object_ = new List<object>();
-      local_224_System_Collections_Generic_List_System_Object_.Add((object)local_220_System_String);
+      local_224_System_Collections_Generic_List_System_Object_.Add(local_220_System_String);
       logic_uScriptAct_Concatenate_A_221 = local_224_System_Collections_Generic_List_System_Object_.ToArray();
       List<object> local_225_System_Collections_Generic_List_System_Object_ = new List<object>();
-      local_225_System_Collections_Generic_List_System_Object_.Add((object)local_215_System_String);
+      local_225_System_Collections_Generic_List_System_Object_.Add(local_215_System_String);
       logic_uScriptAct_Concatenate_B_221 = local_225_System_Collections_Generic_List_System_Object_.ToArray();
       logic_uScriptAct_Concatenate_uScriptAct_Concatenate_221.In(logic_uScriptAct_Concatenate_A_221, logic_uScriptAct_Concatenate_B_221, logic_uScriptAct_Concatenate_Separator_221, out logic_uScriptAct_Concatenate_Result_221);
       local_181_System_String = logic_uScriptAct_Concatenate_Result_221;
@@ -506,7 +506,7 @@ public partial class GameOver : uScriptLogic {
    
    private void Relay_In_222() {
       List<object> local_230_System_Collections_Generic_List_System_Object_ = new List<object>();
-      local_230_System_Collections_Generic_List_System_Object_.Add((object)local_214_System_String);
+      local_230_System_Collections_Generic_List_System_Object_.Add(local_214_System_String);
       logic_uScriptAct_Concatenate_A_222 = local_230_System_Collections_Generic_List_System_Object_.ToArray();
       logic_uScriptAct_Concatenate_uScriptAct_Concatenate_222.In(logic_uScriptAct_Concatenate_A_222, logic_uScriptAct_Concatenate_B_222, logic_uScriptAct_Concatenate_Separator_222, out logic_uScriptAct_Concatenate_Result_222);
       local_220_System_String = logic_uScriptAct_Concatenate_Result_222;
@@ -557,7 +557,7 @@ public partial class GameOver : uScriptLogic {
    
    private void Relay_In_225() {
       List<object> local_231_System_Collections_Generic_List_System_Object_ = new List<object>();
-      local_231_System_Collections_Generic_List_System_Object_.Add((object)local_226_System_String);
+      local_231_System_Collections_Generic_List_System_Object_.Add(local_226_System_String);
       logic_uScriptAct_Concatenate_A_225 = local_231_System_Collections_Generic_List_System_Object_.ToArray();
       logic_uScriptAct_Concatenate_uScriptAct_Concatenate_225.In(logic_uScriptAct_Concatenate_A_225, logic_uScriptAct_Concatenate_B_225, logic_uScriptAct_Concatenate_Separator_225, out logic_uScriptAct_Concatenate_Result_225);
       local_181_System_String = logic_uScriptAct_Concatenate_Result_225;
@@ -617,7 +617,7 @@ public partial class GameOver : uScriptLogic {
    
    private void Relay_In_234() {
       List<object> local_235_System_Collections_Generic_List_System_Object_ = new List<object>();
-      local_235_System_Collections_Generic_List_System_Object_.Add((object)local_232_System_String);
+      local_235_System_Collections_Generic_List_System_Object_.Add(local_232_System_String);
       logic_uScriptAct_Concatenate_A_234 = local_235_System_Collections_Generic_List_System_Object_.ToArray();
       // The taps count is joined with Concatenate_B_234 and the separator into local_237, which
       // 230 shows.
@@ -698,7 +698,7 @@ public partial class GameOver : uScriptLogic {
    
    private void Relay_In_244() {
       List<object> local_248_System_Collections_Generic_List_System_Object_ = new List<object>();
-      local_248_System_Collections_Generic_List_System_Object_.Add((object)local_241_System_String);
+      local_248_System_Collections_Generic_List_System_Object_.Add(local_241_System_String);
       logic_uScriptAct_Concatenate_A_244 = local_248_System_Collections_Generic_List_System_Object_.ToArray();
       // The formatted float is joined with Concatenate_B_244 and the separator into local_243,
       // which 238 shows.

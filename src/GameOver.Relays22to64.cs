@@ -110,7 +110,7 @@ public partial class GameOver : uScriptLogic
         /// </summary>
         private void  Relay_In_27()
         {
-            logic_uScriptAct_Delay_Duration_27 = (float)TileSwitchDelay;
+            logic_uScriptAct_Delay_Duration_27 = TileSwitchDelay;
             logic_uScriptAct_Delay_uScriptAct_Delay_27.In(logic_uScriptAct_Delay_Duration_27, logic_uScriptAct_Delay_SingleFrame_27);
             // The flag marks this wait as pending, so Relay_DrivenDelay_27 can finish it on later
             // calls. Reading AfterDelay right away only covers a wait that is already over.
@@ -131,7 +131,7 @@ public partial class GameOver : uScriptLogic
         /// </summary>
         private void  Relay_Stop_27()
         {
-            logic_uScriptAct_Delay_Duration_27 = (float)TileSwitchDelay;
+            logic_uScriptAct_Delay_Duration_27 = TileSwitchDelay;
             logic_uScriptAct_Delay_uScriptAct_Delay_27.Stop(logic_uScriptAct_Delay_Duration_27, logic_uScriptAct_Delay_SingleFrame_27);
             logic_uScriptAct_Delay_DrivenDelay_27 = true;
             bool logic_uScriptAct_Delay_AfterDelay_27 = logic_uScriptAct_Delay_uScriptAct_Delay_27.AfterDelay;
@@ -151,7 +151,7 @@ public partial class GameOver : uScriptLogic
         /// </summary>
         private void  Relay_DrivenDelay_27()
         {
-            logic_uScriptAct_Delay_Duration_27 = (float)TileSwitchDelay;
+            logic_uScriptAct_Delay_Duration_27 = TileSwitchDelay;
             logic_uScriptAct_Delay_DrivenDelay_27 = logic_uScriptAct_Delay_uScriptAct_Delay_27.DrivenDelay();
             if (logic_uScriptAct_Delay_DrivenDelay_27 && logic_uScriptAct_Delay_uScriptAct_Delay_27.AfterDelay)
             {
@@ -271,7 +271,7 @@ public partial class GameOver : uScriptLogic
             // Done is seen. A pass over n tiles therefore waits about n × TileSwitchDelay. For
             // example, 8 tiles at 0.25 s take about 2 s per pass, so at least 4 s for both Style2
             // passes.
-            logic_uScriptAct_Delay_Duration_33 = (float)TileSwitchDelay;
+            logic_uScriptAct_Delay_Duration_33 = TileSwitchDelay;
             logic_uScriptAct_Delay_uScriptAct_Delay_33.In(logic_uScriptAct_Delay_Duration_33, logic_uScriptAct_Delay_SingleFrame_33);
             logic_uScriptAct_Delay_DrivenDelay_33 = true;
             bool logic_uScriptAct_Delay_AfterDelay_33 = logic_uScriptAct_Delay_uScriptAct_Delay_33.AfterDelay;
@@ -286,7 +286,7 @@ public partial class GameOver : uScriptLogic
 
         private void  Relay_Stop_33()
         {
-            logic_uScriptAct_Delay_Duration_33 = (float)TileSwitchDelay;
+            logic_uScriptAct_Delay_Duration_33 = TileSwitchDelay;
             logic_uScriptAct_Delay_uScriptAct_Delay_33.Stop(logic_uScriptAct_Delay_Duration_33, logic_uScriptAct_Delay_SingleFrame_33);
             logic_uScriptAct_Delay_DrivenDelay_33 = true;
             bool logic_uScriptAct_Delay_AfterDelay_33 = logic_uScriptAct_Delay_uScriptAct_Delay_33.AfterDelay;
@@ -301,7 +301,7 @@ public partial class GameOver : uScriptLogic
 
         private void  Relay_DrivenDelay_33()
         {
-            logic_uScriptAct_Delay_Duration_33 = (float)TileSwitchDelay;
+            logic_uScriptAct_Delay_Duration_33 = TileSwitchDelay;
             logic_uScriptAct_Delay_DrivenDelay_33 = logic_uScriptAct_Delay_uScriptAct_Delay_33.DrivenDelay();
             if (logic_uScriptAct_Delay_DrivenDelay_33 && logic_uScriptAct_Delay_uScriptAct_Delay_33.AfterDelay)
             {
@@ -371,7 +371,7 @@ public partial class GameOver : uScriptLogic
         /// </summary>
         private void  Relay_In_37()
         {
-            logic_uScriptAct_Delay_Duration_37 = (float)TileSwitchDelay;
+            logic_uScriptAct_Delay_Duration_37 = TileSwitchDelay;
             logic_uScriptAct_Delay_uScriptAct_Delay_37.In(logic_uScriptAct_Delay_Duration_37, logic_uScriptAct_Delay_SingleFrame_37);
             logic_uScriptAct_Delay_DrivenDelay_37 = true;
             bool logic_uScriptAct_Delay_AfterDelay_37 = logic_uScriptAct_Delay_uScriptAct_Delay_37.AfterDelay;
@@ -386,7 +386,7 @@ public partial class GameOver : uScriptLogic
 
         private void  Relay_Stop_37()
         {
-            logic_uScriptAct_Delay_Duration_37 = (float)TileSwitchDelay;
+            logic_uScriptAct_Delay_Duration_37 = TileSwitchDelay;
             logic_uScriptAct_Delay_uScriptAct_Delay_37.Stop(logic_uScriptAct_Delay_Duration_37, logic_uScriptAct_Delay_SingleFrame_37);
             logic_uScriptAct_Delay_DrivenDelay_37 = true;
             bool logic_uScriptAct_Delay_AfterDelay_37 = logic_uScriptAct_Delay_uScriptAct_Delay_37.AfterDelay;
@@ -401,7 +401,7 @@ public partial class GameOver : uScriptLogic
 
         private void  Relay_DrivenDelay_37()
         {
-            logic_uScriptAct_Delay_Duration_37 = (float)TileSwitchDelay;
+            logic_uScriptAct_Delay_Duration_37 = TileSwitchDelay;
             logic_uScriptAct_Delay_DrivenDelay_37 = logic_uScriptAct_Delay_uScriptAct_Delay_37.DrivenDelay();
             if (logic_uScriptAct_Delay_DrivenDelay_37 && logic_uScriptAct_Delay_uScriptAct_Delay_37.AfterDelay)
             {
@@ -643,7 +643,7 @@ public partial class GameOver : uScriptLogic
         {
             // This waits TileSwitchDelay seconds between tiles of the second Style3 pass, then
             // steps Relay_In_42.
-            logic_uScriptAct_Delay_Duration_49 = (float)TileSwitchDelay;
+            logic_uScriptAct_Delay_Duration_49 = TileSwitchDelay;
             logic_uScriptAct_Delay_uScriptAct_Delay_49.In(logic_uScriptAct_Delay_Duration_49, logic_uScriptAct_Delay_SingleFrame_49);
             logic_uScriptAct_Delay_DrivenDelay_49 = true;
             bool logic_uScriptAct_Delay_AfterDelay_49 = logic_uScriptAct_Delay_uScriptAct_Delay_49.AfterDelay;
@@ -658,7 +658,7 @@ public partial class GameOver : uScriptLogic
 
         private void  Relay_Stop_49()
         {
-            logic_uScriptAct_Delay_Duration_49 = (float)TileSwitchDelay;
+            logic_uScriptAct_Delay_Duration_49 = TileSwitchDelay;
             logic_uScriptAct_Delay_uScriptAct_Delay_49.Stop(logic_uScriptAct_Delay_Duration_49, logic_uScriptAct_Delay_SingleFrame_49);
             logic_uScriptAct_Delay_DrivenDelay_49 = true;
             bool logic_uScriptAct_Delay_AfterDelay_49 = logic_uScriptAct_Delay_uScriptAct_Delay_49.AfterDelay;
@@ -673,7 +673,7 @@ public partial class GameOver : uScriptLogic
 
         private void  Relay_DrivenDelay_49()
         {
-            logic_uScriptAct_Delay_Duration_49 = (float)TileSwitchDelay;
+            logic_uScriptAct_Delay_Duration_49 = TileSwitchDelay;
             logic_uScriptAct_Delay_DrivenDelay_49 = logic_uScriptAct_Delay_uScriptAct_Delay_49.DrivenDelay();
             if (logic_uScriptAct_Delay_DrivenDelay_49 && logic_uScriptAct_Delay_uScriptAct_Delay_49.AfterDelay)
             {

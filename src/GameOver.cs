@@ -56,23 +56,23 @@ public partial class GameOver : uScriptLogic
    private GameObject local_10_UnityEngine_GameObject_previous = default(GameObject);
    private GameObject local_103_UnityEngine_GameObject = default(GameObject);
    private GameObject local_103_UnityEngine_GameObject_previous = default(GameObject);
-   private System.Int32 local_106_System_Int32 = (int)0;
+   private System.Int32 local_106_System_Int32 = 0;
    private GameObject local_109_UnityEngine_GameObject = default(GameObject);
    private GameObject local_109_UnityEngine_GameObject_previous = default(GameObject);
    private GameObject local_110_UnityEngine_GameObject = default(GameObject);
    private GameObject local_110_UnityEngine_GameObject_previous = default(GameObject);
    private GameObject local_114_UnityEngine_GameObject = default(GameObject);
    private GameObject local_114_UnityEngine_GameObject_previous = default(GameObject);
-   private System.Int32 local_136_System_Int32 = (int)0;
-   private System.Int32 local_154_System_Int32 = (int)0;
-   private System.Int32 local_159_System_Int32 = (int)0;
-   private System.Int32 local_171_System_Int32 = (int)0;
-   private System.Int32 local_182_System_Int32 = (int)0;
-   private System.Int32 local_191_System_Int32 = (int)0;
+   private System.Int32 local_136_System_Int32 = 0;
+   private System.Int32 local_154_System_Int32 = 0;
+   private System.Int32 local_159_System_Int32 = 0;
+   private System.Int32 local_171_System_Int32 = 0;
+   private System.Int32 local_182_System_Int32 = 0;
+   private System.Int32 local_191_System_Int32 = 0;
    private GameObject local_23_UnityEngine_GameObject = default(GameObject);
    private GameObject local_23_UnityEngine_GameObject_previous = default(GameObject);
-   private System.Int32 local_231_System_Int32 = (int)0;
-   private System.Single local_246_System_Single = (float)0;
+   private System.Int32 local_231_System_Int32 = 0;
+   private System.Single local_246_System_Single = 0;
    private GameObject local_31_UnityEngine_GameObject = default(GameObject);
    private GameObject local_31_UnityEngine_GameObject_previous = default(GameObject);
    private GameObject local_325_UnityEngine_GameObject = default(GameObject);
@@ -105,9 +105,9 @@ public partial class GameOver : uScriptLogic
    /// Hours, minutes and seconds are held as separate ints for building the play-time text. All
    /// three start at 0, so text built before any preference is read shows zero parts.
    /// </summary>
-   private System.Int32 local_Hours_System_Int32 = (int)0;
-   private System.Int32 local_Min_System_Int32 = (int)0;
-   private System.Int32 local_Sec_System_Int32 = (int)0;
+   private System.Int32 local_Hours_System_Int32 = 0;
+   private System.Int32 local_Min_System_Int32 = 0;
+   private System.Int32 local_Sec_System_Int32 = 0;
    /// <summary>
    /// These are public sprites set on the asset. Any sprite that is not set stays null.
    /// </summary>
@@ -134,50 +134,50 @@ public partial class GameOver : uScriptLogic
    /// <summary>
    /// This is a zero-based index into the list being walked, so it starts at the first element.
    /// </summary>
-   System.Int32 logic_uScriptAct_ForEachListGameObject_currentIndex_2 = (int)0;
+   System.Int32 logic_uScriptAct_ForEachListGameObject_currentIndex_2 = 0;
    /// <summary>
    /// The default delay of 1 applies until it is changed.
    /// </summary>
-   float logic_uScriptAct_Delay_Duration_3 = (float)1;
+   float logic_uScriptAct_Delay_Duration_3 = 1;
    /// <summary>
    /// SingleFrame and DrivenDelay are both false, so this delay waits for its Duration rather than
    /// a single frame.
    /// </summary>
-   bool logic_uScriptAct_Delay_SingleFrame_3 = (bool)false;
-   bool logic_uScriptAct_Delay_DrivenDelay_3 = (bool)false;
+   bool logic_uScriptAct_Delay_SingleFrame_3 = false;
+   bool logic_uScriptAct_Delay_DrivenDelay_3 = false;
    /// <summary>
    /// This setter writes 1, the opposite sign of the -1 setters.
    /// </summary>
-   System.Int32 logic_uScriptAct_SetInt_Value_6 = (int)1;
+   System.Int32 logic_uScriptAct_SetInt_Value_6 = 1;
    /// <summary>
    /// This is the same 0 write as the other preference setters. It keeps the saved value at 0 until
    /// something else writes that key.
    /// </summary>
-   System.Int32 logic_uScriptAct_SetInt_Target_6 = (int)0;
-   System.Int32 logic_uScriptAct_SetInt_Target_9 = (int)0;
+   System.Int32 logic_uScriptAct_SetInt_Target_6 = 0;
+   System.Int32 logic_uScriptAct_SetInt_Target_9 = 0;
    /// <summary>
    /// -1 and 1 are the values written into the status targets by these setters. The targets
    /// themselves start at 0.
    /// </summary>
-   System.Int32 logic_uScriptAct_SetInt_Value_11 = (int)-1;
-   System.Int32 logic_uScriptAct_SetInt_Target_11 = (int)0;
+   System.Int32 logic_uScriptAct_SetInt_Value_11 = -1;
+   System.Int32 logic_uScriptAct_SetInt_Target_11 = 0;
    GameObject logic_uScriptAct_ForEachListGameObject_go_12 = default(GameObject);
-   System.Int32 logic_uScriptAct_ForEachListGameObject_currentIndex_12 = (int)0;
-   System.Int32 logic_uScriptAct_SetInt_Value_14 = (int)-1;
-   System.Int32 logic_uScriptAct_SetInt_Target_14 = (int)0;
-   float logic_uScriptAct_Delay_Duration_15 = (float)1;
-   bool logic_uScriptAct_Delay_SingleFrame_15 = (bool)false;
-   bool logic_uScriptAct_Delay_DrivenDelay_15 = (bool)false;
+   System.Int32 logic_uScriptAct_ForEachListGameObject_currentIndex_12 = 0;
+   System.Int32 logic_uScriptAct_SetInt_Value_14 = -1;
+   System.Int32 logic_uScriptAct_SetInt_Target_14 = 0;
+   float logic_uScriptAct_Delay_Duration_15 = 1;
+   bool logic_uScriptAct_Delay_SingleFrame_15 = false;
+   bool logic_uScriptAct_Delay_DrivenDelay_15 = false;
    /// <summary>
    /// This delay has flags but no duration field of its own next to them.
    /// </summary>
-   bool logic_uScriptAct_Delay_SingleFrame_18 = (bool)false;
-   bool logic_uScriptAct_Delay_DrivenDelay_18 = (bool)false;
+   bool logic_uScriptAct_Delay_SingleFrame_18 = false;
+   bool logic_uScriptAct_Delay_DrivenDelay_18 = false;
    /// <summary>
    /// The singular label is kept here, while the plural "Seconds" is held in separate fields. This
    /// lets each label be set without touching the other.
    /// </summary>
-   bool logic_uScriptAct_Toggle_IgnoreChildren_19 = (bool)false;
+   bool logic_uScriptAct_Toggle_IgnoreChildren_19 = false;
    /// <summary>
    /// The selected output starts at 0 until a switch picks one.
    /// </summary>
@@ -186,66 +186,66 @@ public partial class GameOver : uScriptLogic
    /// B is fixed at 1 and A starts at 0, so until A is written the comparison sees 0 against 1.
    /// </summary>
    GameObject logic_uScriptAct_ForEachListGameObject_go_22 = default(GameObject);
-   System.Int32 logic_uScriptAct_ForEachListGameObject_currentIndex_22 = (int)0;
-   System.Int32 logic_uScriptAct_SetInt_Value_25 = (int)1;
-   System.Int32 logic_uScriptAct_SetInt_Target_25 = (int)0;
-   float logic_uScriptAct_Delay_Duration_27 = (float)1;
-   bool logic_uScriptAct_Delay_SingleFrame_27 = (bool)false;
-   bool logic_uScriptAct_Delay_DrivenDelay_27 = (bool)false;
-   System.Int32 logic_uScriptAct_SetInt_Value_28 = (int)-1;
-   System.Int32 logic_uScriptAct_SetInt_Target_28 = (int)0;
-   System.Int32 logic_uScriptAct_SetInt_Target_29 = (int)0;
+   System.Int32 logic_uScriptAct_ForEachListGameObject_currentIndex_22 = 0;
+   System.Int32 logic_uScriptAct_SetInt_Value_25 = 1;
+   System.Int32 logic_uScriptAct_SetInt_Target_25 = 0;
+   float logic_uScriptAct_Delay_Duration_27 = 1;
+   bool logic_uScriptAct_Delay_SingleFrame_27 = false;
+   bool logic_uScriptAct_Delay_DrivenDelay_27 = false;
+   System.Int32 logic_uScriptAct_SetInt_Value_28 = -1;
+   System.Int32 logic_uScriptAct_SetInt_Target_28 = 0;
+   System.Int32 logic_uScriptAct_SetInt_Target_29 = 0;
    GameObject logic_uScriptAct_ForEachListGameObject_go_30 = default(GameObject);
-   System.Int32 logic_uScriptAct_ForEachListGameObject_currentIndex_30 = (int)0;
-   float logic_uScriptAct_Delay_Duration_33 = (float)1;
-   bool logic_uScriptAct_Delay_SingleFrame_33 = (bool)false;
-   bool logic_uScriptAct_Delay_DrivenDelay_33 = (bool)false;
-   System.Int32 logic_uScriptAct_SetInt_Value_35 = (int)-1;
-   System.Int32 logic_uScriptAct_SetInt_Target_35 = (int)0;
-   bool logic_uScriptAct_Toggle_IgnoreChildren_36 = (bool)false;
-   float logic_uScriptAct_Delay_Duration_37 = (float)1;
-   bool logic_uScriptAct_Delay_SingleFrame_37 = (bool)false;
-   bool logic_uScriptAct_Delay_DrivenDelay_37 = (bool)false;
-   System.Int32 logic_uScriptAct_SetInt_Value_38 = (int)1;
-   System.Int32 logic_uScriptAct_SetInt_Target_38 = (int)0;
+   System.Int32 logic_uScriptAct_ForEachListGameObject_currentIndex_30 = 0;
+   float logic_uScriptAct_Delay_Duration_33 = 1;
+   bool logic_uScriptAct_Delay_SingleFrame_33 = false;
+   bool logic_uScriptAct_Delay_DrivenDelay_33 = false;
+   System.Int32 logic_uScriptAct_SetInt_Value_35 = -1;
+   System.Int32 logic_uScriptAct_SetInt_Target_35 = 0;
+   bool logic_uScriptAct_Toggle_IgnoreChildren_36 = false;
+   float logic_uScriptAct_Delay_Duration_37 = 1;
+   bool logic_uScriptAct_Delay_SingleFrame_37 = false;
+   bool logic_uScriptAct_Delay_DrivenDelay_37 = false;
+   System.Int32 logic_uScriptAct_SetInt_Value_38 = 1;
+   System.Int32 logic_uScriptAct_SetInt_Target_38 = 0;
    GameObject logic_uScriptAct_ForEachListGameObject_go_39 = default(GameObject);
-   System.Int32 logic_uScriptAct_ForEachListGameObject_currentIndex_39 = (int)0;
+   System.Int32 logic_uScriptAct_ForEachListGameObject_currentIndex_39 = 0;
    GameObject logic_uScriptAct_ForEachListGameObject_go_42 = default(GameObject);
-   System.Int32 logic_uScriptAct_ForEachListGameObject_currentIndex_42 = (int)0;
-   System.Int32 logic_uScriptAct_SetInt_Target_45 = (int)0;
-   bool logic_uScriptAct_Toggle_IgnoreChildren_46 = (bool)false;
+   System.Int32 logic_uScriptAct_ForEachListGameObject_currentIndex_42 = 0;
+   System.Int32 logic_uScriptAct_SetInt_Target_45 = 0;
+   bool logic_uScriptAct_Toggle_IgnoreChildren_46 = false;
    /// <summary>
    /// This is a "/" string used as a piece of text. It is placed between two values when joined, as
    /// in "3/10".
    /// </summary>
-   System.Int32 logic_uScriptAct_SetInt_Value_47 = (int)-1;
-   System.Int32 logic_uScriptAct_SetInt_Target_47 = (int)0;
-   System.Int32 logic_uScriptAct_SetInt_Value_48 = (int)-1;
-   System.Int32 logic_uScriptAct_SetInt_Target_48 = (int)0;
-   float logic_uScriptAct_Delay_Duration_49 = (float)1;
-   bool logic_uScriptAct_Delay_SingleFrame_49 = (bool)false;
-   bool logic_uScriptAct_Delay_DrivenDelay_49 = (bool)false;
-   float logic_uScriptAct_SetFloat_Value_53 = (float)0;
-   float logic_uScriptAct_SetFloat_Target_53 = (float)0;
-   bool logic_uScriptAct_Delay_SingleFrame_58 = (bool)false;
-   bool logic_uScriptAct_Delay_DrivenDelay_58 = (bool)false;
+   System.Int32 logic_uScriptAct_SetInt_Value_47 = -1;
+   System.Int32 logic_uScriptAct_SetInt_Target_47 = 0;
+   System.Int32 logic_uScriptAct_SetInt_Value_48 = -1;
+   System.Int32 logic_uScriptAct_SetInt_Target_48 = 0;
+   float logic_uScriptAct_Delay_Duration_49 = 1;
+   bool logic_uScriptAct_Delay_SingleFrame_49 = false;
+   bool logic_uScriptAct_Delay_DrivenDelay_49 = false;
+   float logic_uScriptAct_SetFloat_Value_53 = 0;
+   float logic_uScriptAct_SetFloat_Target_53 = 0;
+   bool logic_uScriptAct_Delay_SingleFrame_58 = false;
+   bool logic_uScriptAct_Delay_DrivenDelay_58 = false;
    /// <summary>
    /// All three flags are false, so the target text is used as written, with its case and spacing
    /// unchanged.
    /// </summary>
-   bool logic_uScriptAct_SetString_ToUpperCase_59 = (bool)false;
-   bool logic_uScriptAct_SetString_ToLowerCase_59 = (bool)false;
-   bool logic_uScriptAct_SetString_TrimWhitespace_59 = (bool)false;
+   bool logic_uScriptAct_SetString_ToUpperCase_59 = false;
+   bool logic_uScriptAct_SetString_ToLowerCase_59 = false;
+   bool logic_uScriptAct_SetString_TrimWhitespace_59 = false;
    System.String logic_uScriptAct_SetString_Target_59 = "i";
-   bool logic_uScriptAct_Toggle_IgnoreChildren_60 = (bool)false;
+   bool logic_uScriptAct_Toggle_IgnoreChildren_60 = false;
    UnityEngine.WrapMode logic_uScriptAct_PlayAnimation_AnimWrapMode_61 = UnityEngine.WrapMode.Default;
    /// <summary>
    /// The value written to the preference key is 0, so saving it replaces whatever was stored
    /// before.
    /// </summary>
-   System.Int32 logic_uScriptAct_SetPreferenceKeyInt_Value_63 = (int)0;
-   bool logic_uScriptAct_Delay_SingleFrame_64 = (bool)false;
-   bool logic_uScriptAct_Delay_DrivenDelay_64 = (bool)false;
+   System.Int32 logic_uScriptAct_SetPreferenceKeyInt_Value_63 = 0;
+   bool logic_uScriptAct_Delay_SingleFrame_64 = false;
+   bool logic_uScriptAct_Delay_DrivenDelay_64 = false;
    GameObject logic_uScriptAct_SendSignal_objectToSignal_66 = default(GameObject);
    GameObject logic_uScriptAct_SendSignal_objectToSignal_67 = default(GameObject);
    /// <summary>
@@ -255,21 +255,21 @@ public partial class GameOver : uScriptLogic
    /// <summary>
    /// Looping is off, so the clip plays once per trigger.
    /// </summary>
-   bool logic_uScriptAct_PlaySound_loop_69 = (bool)false;
-   bool logic_uScriptAct_Delay_SingleFrame_71 = (bool)false;
-   bool logic_uScriptAct_Delay_DrivenDelay_71 = (bool)false;
-   bool logic_uScriptAct_SetString_ToUpperCase_72 = (bool)false;
-   bool logic_uScriptAct_SetString_ToLowerCase_72 = (bool)false;
-   bool logic_uScriptAct_SetString_TrimWhitespace_72 = (bool)false;
+   bool logic_uScriptAct_PlaySound_loop_69 = false;
+   bool logic_uScriptAct_Delay_SingleFrame_71 = false;
+   bool logic_uScriptAct_Delay_DrivenDelay_71 = false;
+   bool logic_uScriptAct_SetString_ToUpperCase_72 = false;
+   bool logic_uScriptAct_SetString_ToLowerCase_72 = false;
+   bool logic_uScriptAct_SetString_TrimWhitespace_72 = false;
    System.String logic_uScriptAct_SetString_Target_72 = "TimeScore";
-   bool logic_uScriptAct_Toggle_IgnoreChildren_74 = (bool)false;
+   bool logic_uScriptAct_Toggle_IgnoreChildren_74 = false;
    UnityEngine.WrapMode logic_uScriptAct_PlayAnimation_AnimWrapMode_75 = UnityEngine.WrapMode.Default;
-   System.Int32 logic_uScriptAct_SetPreferenceKeyInt_Value_76 = (int)0;
-   bool logic_uScriptAct_Delay_SingleFrame_77 = (bool)false;
-   bool logic_uScriptAct_Delay_DrivenDelay_77 = (bool)false;
+   System.Int32 logic_uScriptAct_SetPreferenceKeyInt_Value_76 = 0;
+   bool logic_uScriptAct_Delay_SingleFrame_77 = false;
+   bool logic_uScriptAct_Delay_DrivenDelay_77 = false;
    GameObject logic_uScriptAct_SendSignal_objectToSignal_79 = default(GameObject);
    GameObject logic_uScriptAct_SendSignal_objectToSignal_80 = default(GameObject);
-   bool logic_uScriptAct_Toggle_IgnoreChildren_81 = (bool)false;
+   bool logic_uScriptAct_Toggle_IgnoreChildren_81 = false;
    /// <summary>
    /// This field has no initializer, so it starts at 0 like any int field.
    /// </summary>
@@ -284,20 +284,20 @@ public partial class GameOver : uScriptLogic
    /// conversion writes it.
    /// </summary>
    System.String logic_uScriptAct_IntToString_Result_84 = "2";
-   bool logic_uScriptAct_Delay_SingleFrame_85 = (bool)false;
-   bool logic_uScriptAct_Delay_DrivenDelay_85 = (bool)false;
-   bool logic_uScriptAct_Toggle_IgnoreChildren_86 = (bool)false;
+   bool logic_uScriptAct_Delay_SingleFrame_85 = false;
+   bool logic_uScriptAct_Delay_DrivenDelay_85 = false;
+   bool logic_uScriptAct_Toggle_IgnoreChildren_86 = false;
    UnityEngine.WrapMode logic_uScriptAct_PlayAnimation_AnimWrapMode_89 = UnityEngine.WrapMode.Default;
-   bool logic_uScriptAct_Toggle_IgnoreChildren_90 = (bool)false;
-   bool logic_uScriptAct_Delay_SingleFrame_92 = (bool)false;
-   bool logic_uScriptAct_Delay_DrivenDelay_92 = (bool)false;
-   bool logic_uScriptAct_Toggle_IgnoreChildren_93 = (bool)false;
-   bool logic_uScriptAct_Toggle_IgnoreChildren_99 = (bool)false;
+   bool logic_uScriptAct_Toggle_IgnoreChildren_90 = false;
+   bool logic_uScriptAct_Delay_SingleFrame_92 = false;
+   bool logic_uScriptAct_Delay_DrivenDelay_92 = false;
+   bool logic_uScriptAct_Toggle_IgnoreChildren_93 = false;
+   bool logic_uScriptAct_Toggle_IgnoreChildren_99 = false;
    /// <summary>
    /// This gate begins closed as well.
    /// </summary>
-   bool logic_uScriptCon_Gate_IsOpen_100 = (bool)false;
-   bool logic_uScriptAct_Toggle_IgnoreChildren_101 = (bool)false;
+   bool logic_uScriptCon_Gate_IsOpen_100 = false;
+   bool logic_uScriptAct_Toggle_IgnoreChildren_101 = false;
    System.Int32 logic_uScriptAct_IntToString_Target_102;
    uScriptAct_IntToString.FormatType logic_uScriptAct_IntToString_StandardFormat_102 = uScriptAct_IntToString.FormatType.None;
    /// <summary>
@@ -309,54 +309,54 @@ public partial class GameOver : uScriptLogic
    /// This is the fallback when the preference key has never been saved, so a first run reads 0
    /// instead of failing.
    /// </summary>
-   System.Int32 logic_uScriptAct_GetPreferenceKeyInt_DefaultValue_105 = (int)0;
+   System.Int32 logic_uScriptAct_GetPreferenceKeyInt_DefaultValue_105 = 0;
    System.Int32 logic_uScriptAct_GetPreferenceKeyInt_Value_105 = default(System.Int32);
-   System.Int32 logic_uScriptAct_SetPreferenceKeyInt_Value_107 = (int)0;
+   System.Int32 logic_uScriptAct_SetPreferenceKeyInt_Value_107 = 0;
    GameObject logic_uScriptAct_SendSignal_objectToSignal_108 = default(GameObject);
-   bool logic_uScriptAct_SetString_ToUpperCase_113 = (bool)false;
-   bool logic_uScriptAct_SetString_ToLowerCase_113 = (bool)false;
-   bool logic_uScriptAct_SetString_TrimWhitespace_113 = (bool)false;
+   bool logic_uScriptAct_SetString_ToUpperCase_113 = false;
+   bool logic_uScriptAct_SetString_ToLowerCase_113 = false;
+   bool logic_uScriptAct_SetString_TrimWhitespace_113 = false;
    System.String logic_uScriptAct_SetString_Target_113 = "2";
    UnityEngine.WrapMode logic_uScriptAct_PlayAnimation_AnimWrapMode_115 = UnityEngine.WrapMode.Default;
    UnityEngine.WrapMode logic_uScriptAct_PlayAnimation_AnimWrapMode_116 = UnityEngine.WrapMode.Default;
-   System.Int32 logic_uScriptCon_CompareInt_A_117 = (int)0;
-   System.Int32 logic_uScriptCon_CompareInt_B_117 = (int)0;
-   bool logic_uScriptAct_SetString_ToUpperCase_120 = (bool)false;
-   bool logic_uScriptAct_SetString_ToLowerCase_120 = (bool)false;
-   bool logic_uScriptAct_SetString_TrimWhitespace_120 = (bool)false;
+   System.Int32 logic_uScriptCon_CompareInt_A_117 = 0;
+   System.Int32 logic_uScriptCon_CompareInt_B_117 = 0;
+   bool logic_uScriptAct_SetString_ToUpperCase_120 = false;
+   bool logic_uScriptAct_SetString_ToLowerCase_120 = false;
+   bool logic_uScriptAct_SetString_TrimWhitespace_120 = false;
    System.String logic_uScriptAct_SetString_Target_120 = "Second";
-   System.Int32 logic_uScriptCon_CompareInt_A_122 = (int)0;
-   System.Int32 logic_uScriptCon_CompareInt_B_122 = (int)1;
-   bool logic_uScriptAct_SetString_ToUpperCase_125 = (bool)false;
-   bool logic_uScriptAct_SetString_ToLowerCase_125 = (bool)false;
-   bool logic_uScriptAct_SetString_TrimWhitespace_125 = (bool)false;
+   System.Int32 logic_uScriptCon_CompareInt_A_122 = 0;
+   System.Int32 logic_uScriptCon_CompareInt_B_122 = 1;
+   bool logic_uScriptAct_SetString_ToUpperCase_125 = false;
+   bool logic_uScriptAct_SetString_ToLowerCase_125 = false;
+   bool logic_uScriptAct_SetString_TrimWhitespace_125 = false;
    System.String logic_uScriptAct_SetString_Target_125 = "Seconds";
-   bool logic_uScriptAct_SetString_ToUpperCase_126 = (bool)false;
-   bool logic_uScriptAct_SetString_ToLowerCase_126 = (bool)false;
-   bool logic_uScriptAct_SetString_TrimWhitespace_126 = (bool)false;
+   bool logic_uScriptAct_SetString_ToUpperCase_126 = false;
+   bool logic_uScriptAct_SetString_ToLowerCase_126 = false;
+   bool logic_uScriptAct_SetString_TrimWhitespace_126 = false;
    System.String logic_uScriptAct_SetString_Target_126 = "Seconds";
-   System.Int32 logic_uScriptCon_CompareInt_A_129 = (int)0;
-   System.Int32 logic_uScriptCon_CompareInt_B_129 = (int)1;
-   System.Int32 logic_uScriptCon_CompareInt_A_130 = (int)0;
-   System.Int32 logic_uScriptCon_CompareInt_B_130 = (int)1;
-   bool logic_uScriptAct_SetString_ToUpperCase_133 = (bool)false;
-   bool logic_uScriptAct_SetString_ToLowerCase_133 = (bool)false;
-   bool logic_uScriptAct_SetString_TrimWhitespace_133 = (bool)false;
+   System.Int32 logic_uScriptCon_CompareInt_A_129 = 0;
+   System.Int32 logic_uScriptCon_CompareInt_B_129 = 1;
+   System.Int32 logic_uScriptCon_CompareInt_A_130 = 0;
+   System.Int32 logic_uScriptCon_CompareInt_B_130 = 1;
+   bool logic_uScriptAct_SetString_ToUpperCase_133 = false;
+   bool logic_uScriptAct_SetString_ToLowerCase_133 = false;
+   bool logic_uScriptAct_SetString_TrimWhitespace_133 = false;
    /// <summary>
    /// This is a "0" string. Placed before "7" it would give "07".
    /// </summary>
    System.String logic_uScriptAct_SetString_Target_133 = "0";
-   System.Int32 logic_uScriptAct_GetPreferenceKeyInt_DefaultValue_135 = (int)0;
+   System.Int32 logic_uScriptAct_GetPreferenceKeyInt_DefaultValue_135 = 0;
    System.Int32 logic_uScriptAct_GetPreferenceKeyInt_Value_135 = default(System.Int32);
-   System.Int32 logic_uScriptCon_CompareInt_A_137 = (int)0;
-   System.Int32 logic_uScriptCon_CompareInt_B_137 = (int)1;
-   bool logic_uScriptAct_SetString_ToUpperCase_138 = (bool)false;
-   bool logic_uScriptAct_SetString_ToLowerCase_138 = (bool)false;
-   bool logic_uScriptAct_SetString_TrimWhitespace_138 = (bool)false;
+   System.Int32 logic_uScriptCon_CompareInt_A_137 = 0;
+   System.Int32 logic_uScriptCon_CompareInt_B_137 = 1;
+   bool logic_uScriptAct_SetString_ToUpperCase_138 = false;
+   bool logic_uScriptAct_SetString_ToLowerCase_138 = false;
+   bool logic_uScriptAct_SetString_TrimWhitespace_138 = false;
    System.String logic_uScriptAct_SetString_Target_138 = "0";
-   bool logic_uScriptAct_SetString_ToUpperCase_140 = (bool)false;
-   bool logic_uScriptAct_SetString_ToLowerCase_140 = (bool)false;
-   bool logic_uScriptAct_SetString_TrimWhitespace_140 = (bool)false;
+   bool logic_uScriptAct_SetString_ToUpperCase_140 = false;
+   bool logic_uScriptAct_SetString_ToLowerCase_140 = false;
+   bool logic_uScriptAct_SetString_TrimWhitespace_140 = false;
    System.String logic_uScriptAct_SetString_Target_140 = "0";
    System.Int32 logic_uScriptAct_IntToString_Target_141;
    uScriptAct_IntToString.FormatType logic_uScriptAct_IntToString_StandardFormat_141 = uScriptAct_IntToString.FormatType.None;
@@ -368,15 +368,15 @@ public partial class GameOver : uScriptLogic
    /// </summary>
    Sprite logic_uScriptAct_SetSprite_Value_147 = default(Sprite);
    Sprite logic_uScriptAct_SetSprite_Target_147 = default(Sprite);
-   bool logic_uScriptAct_SetString_ToUpperCase_151 = (bool)false;
-   bool logic_uScriptAct_SetString_ToLowerCase_151 = (bool)false;
-   bool logic_uScriptAct_SetString_TrimWhitespace_151 = (bool)false;
+   bool logic_uScriptAct_SetString_ToUpperCase_151 = false;
+   bool logic_uScriptAct_SetString_ToLowerCase_151 = false;
+   bool logic_uScriptAct_SetString_TrimWhitespace_151 = false;
    System.String logic_uScriptAct_SetString_Target_151 = "/";
-   bool logic_uScriptAct_SetString_ToUpperCase_152 = (bool)false;
-   bool logic_uScriptAct_SetString_ToLowerCase_152 = (bool)false;
-   bool logic_uScriptAct_SetString_TrimWhitespace_152 = (bool)false;
+   bool logic_uScriptAct_SetString_ToUpperCase_152 = false;
+   bool logic_uScriptAct_SetString_ToLowerCase_152 = false;
+   bool logic_uScriptAct_SetString_TrimWhitespace_152 = false;
    System.String logic_uScriptAct_SetString_Target_152 = "/";
-   System.Int32 logic_uScriptAct_GetPreferenceKeyInt_DefaultValue_153 = (int)0;
+   System.Int32 logic_uScriptAct_GetPreferenceKeyInt_DefaultValue_153 = 0;
    System.Int32 logic_uScriptAct_GetPreferenceKeyInt_Value_153 = default(System.Int32);
    System.Int32 logic_uScriptAct_IntToString_Target_155;
    uScriptAct_IntToString.FormatType logic_uScriptAct_IntToString_StandardFormat_155 = uScriptAct_IntToString.FormatType.None;
@@ -385,11 +385,11 @@ public partial class GameOver : uScriptLogic
    System.Int32 logic_uScriptAct_IntToString_Target_161;
    uScriptAct_IntToString.FormatType logic_uScriptAct_IntToString_StandardFormat_161 = uScriptAct_IntToString.FormatType.None;
    System.String logic_uScriptAct_IntToString_Result_161 = "0";
-   bool logic_uScriptAct_SetString_ToUpperCase_162 = (bool)false;
-   bool logic_uScriptAct_SetString_ToLowerCase_162 = (bool)false;
-   bool logic_uScriptAct_SetString_TrimWhitespace_162 = (bool)false;
+   bool logic_uScriptAct_SetString_ToUpperCase_162 = false;
+   bool logic_uScriptAct_SetString_ToLowerCase_162 = false;
+   bool logic_uScriptAct_SetString_TrimWhitespace_162 = false;
    System.String logic_uScriptAct_SetString_Target_162 = "";
-   System.Int32 logic_uScriptAct_GetPreferenceKeyInt_DefaultValue_165 = (int)0;
+   System.Int32 logic_uScriptAct_GetPreferenceKeyInt_DefaultValue_165 = 0;
    System.Int32 logic_uScriptAct_GetPreferenceKeyInt_Value_165 = default(System.Int32);
    System.String logic_uScriptAct_Concatenate_Result_166 = "";
    Sprite logic_uScriptAct_SetSprite_Value_167 = default(Sprite);
@@ -397,13 +397,13 @@ public partial class GameOver : uScriptLogic
    /// <summary>
    /// This is a two-character "00" string, kept apart from the single "0" strings.
    /// </summary>
-   bool logic_uScriptAct_SetString_ToUpperCase_168 = (bool)false;
-   bool logic_uScriptAct_SetString_ToLowerCase_168 = (bool)false;
-   bool logic_uScriptAct_SetString_TrimWhitespace_168 = (bool)false;
+   bool logic_uScriptAct_SetString_ToUpperCase_168 = false;
+   bool logic_uScriptAct_SetString_ToLowerCase_168 = false;
+   bool logic_uScriptAct_SetString_TrimWhitespace_168 = false;
    System.String logic_uScriptAct_SetString_Target_168 = "x";
-   bool logic_uScriptAct_SetString_ToUpperCase_170 = (bool)false;
-   bool logic_uScriptAct_SetString_ToLowerCase_170 = (bool)false;
-   bool logic_uScriptAct_SetString_TrimWhitespace_170 = (bool)false;
+   bool logic_uScriptAct_SetString_ToUpperCase_170 = false;
+   bool logic_uScriptAct_SetString_ToLowerCase_170 = false;
+   bool logic_uScriptAct_SetString_TrimWhitespace_170 = false;
    System.String logic_uScriptAct_SetString_Target_170 = "x";
    Sprite logic_uScriptAct_SetSprite_Value_172 = default(Sprite);
    Sprite logic_uScriptAct_SetSprite_Target_172 = default(Sprite);
@@ -411,39 +411,39 @@ public partial class GameOver : uScriptLogic
    System.Int32 logic_uScriptAct_IntToString_Target_176;
    uScriptAct_IntToString.FormatType logic_uScriptAct_IntToString_StandardFormat_176 = uScriptAct_IntToString.FormatType.None;
    System.String logic_uScriptAct_IntToString_Result_176 = "0";
-   System.Int32 logic_uScriptAct_GetPreferenceKeyInt_DefaultValue_177 = (int)0;
+   System.Int32 logic_uScriptAct_GetPreferenceKeyInt_DefaultValue_177 = 0;
    System.Int32 logic_uScriptAct_GetPreferenceKeyInt_Value_177 = default(System.Int32);
-   bool logic_uScriptAct_SetString_ToUpperCase_178 = (bool)false;
-   bool logic_uScriptAct_SetString_ToLowerCase_178 = (bool)false;
-   bool logic_uScriptAct_SetString_TrimWhitespace_178 = (bool)false;
+   bool logic_uScriptAct_SetString_ToUpperCase_178 = false;
+   bool logic_uScriptAct_SetString_ToLowerCase_178 = false;
+   bool logic_uScriptAct_SetString_TrimWhitespace_178 = false;
    System.String logic_uScriptAct_SetString_Target_178 = "/";
-   System.Int32 logic_uScriptAct_GetPreferenceKeyInt_DefaultValue_179 = (int)0;
+   System.Int32 logic_uScriptAct_GetPreferenceKeyInt_DefaultValue_179 = 0;
    System.Int32 logic_uScriptAct_GetPreferenceKeyInt_Value_179 = default(System.Int32);
    System.String logic_uScriptAct_Concatenate_Result_183 = "";
-   bool logic_uScriptAct_SetString_ToUpperCase_184 = (bool)false;
-   bool logic_uScriptAct_SetString_ToLowerCase_184 = (bool)false;
-   bool logic_uScriptAct_SetString_TrimWhitespace_184 = (bool)false;
+   bool logic_uScriptAct_SetString_ToUpperCase_184 = false;
+   bool logic_uScriptAct_SetString_ToLowerCase_184 = false;
+   bool logic_uScriptAct_SetString_TrimWhitespace_184 = false;
    System.String logic_uScriptAct_SetString_Target_184 = "0";
    System.Int32 logic_uScriptAct_IntToString_Target_185;
    uScriptAct_IntToString.FormatType logic_uScriptAct_IntToString_StandardFormat_185 = uScriptAct_IntToString.FormatType.None;
    System.String logic_uScriptAct_IntToString_Result_185 = "0";
-   bool logic_uScriptAct_SetString_ToUpperCase_187 = (bool)false;
-   bool logic_uScriptAct_SetString_ToLowerCase_187 = (bool)false;
-   bool logic_uScriptAct_SetString_TrimWhitespace_187 = (bool)false;
+   bool logic_uScriptAct_SetString_ToUpperCase_187 = false;
+   bool logic_uScriptAct_SetString_ToLowerCase_187 = false;
+   bool logic_uScriptAct_SetString_TrimWhitespace_187 = false;
    System.String logic_uScriptAct_SetString_Target_187 = "x";
    Sprite logic_uScriptAct_SetSprite_Value_188 = default(Sprite);
    Sprite logic_uScriptAct_SetSprite_Target_188 = default(Sprite);
-   System.Int32 logic_uScriptCon_CompareInt_A_189 = (int)0;
+   System.Int32 logic_uScriptCon_CompareInt_A_189 = 0;
    /// <summary>
    /// This setter writes 0 rather than 1 or -1.
    /// </summary>
-   System.Int32 logic_uScriptAct_SetInt_Value_190 = (int)0;
-   System.Int32 logic_uScriptAct_SetInt_Target_190 = (int)0;
+   System.Int32 logic_uScriptAct_SetInt_Value_190 = 0;
+   System.Int32 logic_uScriptAct_SetInt_Target_190 = 0;
    /// <summary>
    /// The minuend is fixed at 60, so the result is always 60 minus the second operand. For example,
    /// 60 - 45 gives 15.
    /// </summary>
-   System.Int32 logic_uScriptAct_SubtractInt_A_192 = (int)60;
+   System.Int32 logic_uScriptAct_SubtractInt_A_192 = 60;
    /// <summary>
    /// This holds the same difference as the float result below, once as an int and once as a float.
    /// For example, a difference of 15 gives 15 here and 15.0 there.
@@ -452,19 +452,19 @@ public partial class GameOver : uScriptLogic
    System.Single logic_uScriptAct_SubtractInt_FloatResult_192 = default(System.Single);
    System.Int32 logic_uScriptAct_AddInt_IntResult_193 = default(System.Int32);
    System.Single logic_uScriptAct_AddInt_FloatResult_193 = default(System.Single);
-   System.Int32 logic_uScriptCon_CompareInt_A_196 = (int)0;
+   System.Int32 logic_uScriptCon_CompareInt_A_196 = 0;
    System.Int32 logic_uScriptAct_AddInt_IntResult_197 = default(System.Int32);
    System.Single logic_uScriptAct_AddInt_FloatResult_197 = default(System.Single);
    /// <summary>
    /// This is a second subtraction with the same fixed minuend of 60. Its results are kept apart
    /// from the first one's, so the two can hold different differences at once.
    /// </summary>
-   System.Int32 logic_uScriptAct_SubtractInt_A_198 = (int)60;
+   System.Int32 logic_uScriptAct_SubtractInt_A_198 = 60;
    System.Int32 logic_uScriptAct_SubtractInt_IntResult_198 = default(System.Int32);
    System.Single logic_uScriptAct_SubtractInt_FloatResult_198 = default(System.Single);
-   System.Int32 logic_uScriptAct_SetInt_Value_199 = (int)0;
-   System.Int32 logic_uScriptAct_SetInt_Target_199 = (int)0;
-   System.Int32 logic_uScriptCon_CompareInt_A_201 = (int)0;
+   System.Int32 logic_uScriptAct_SetInt_Value_199 = 0;
+   System.Int32 logic_uScriptAct_SetInt_Target_199 = 0;
+   System.Int32 logic_uScriptCon_CompareInt_A_201 = 0;
    System.Int32 logic_uScriptAct_IntToString_Target_202;
    uScriptAct_IntToString.FormatType logic_uScriptAct_IntToString_StandardFormat_202 = uScriptAct_IntToString.FormatType.None;
    System.String logic_uScriptAct_IntToString_Result_202 = "0";
@@ -488,22 +488,22 @@ public partial class GameOver : uScriptLogic
    /// appended after that space.
    /// </summary>
    System.String logic_uScriptAct_Concatenate_Result_222 = "Hours: ";
-   System.Int32 logic_uScriptCon_CompareInt_A_223 = (int)0;
+   System.Int32 logic_uScriptCon_CompareInt_A_223 = 0;
    System.Int32 logic_uScriptAct_IntToString_Target_224;
    uScriptAct_IntToString.FormatType logic_uScriptAct_IntToString_StandardFormat_224 = uScriptAct_IntToString.FormatType.None;
    System.String logic_uScriptAct_IntToString_Result_224 = "0";
    System.String logic_uScriptAct_Concatenate_Result_225 = "";
-   System.Int32 logic_uScriptCon_CompareInt_A_227 = (int)0;
-   System.Int32 logic_uScriptCon_CompareInt_B_227 = (int)0;
-   System.Int32 logic_uScriptAct_GetPreferenceKeyInt_DefaultValue_228 = (int)0;
+   System.Int32 logic_uScriptCon_CompareInt_A_227 = 0;
+   System.Int32 logic_uScriptCon_CompareInt_B_227 = 0;
+   System.Int32 logic_uScriptAct_GetPreferenceKeyInt_DefaultValue_228 = 0;
    System.Int32 logic_uScriptAct_GetPreferenceKeyInt_Value_228 = default(System.Int32);
-   bool logic_uScriptAct_SetString_ToUpperCase_230 = (bool)false;
-   bool logic_uScriptAct_SetString_ToLowerCase_230 = (bool)false;
-   bool logic_uScriptAct_SetString_TrimWhitespace_230 = (bool)false;
+   bool logic_uScriptAct_SetString_ToUpperCase_230 = false;
+   bool logic_uScriptAct_SetString_ToLowerCase_230 = false;
+   bool logic_uScriptAct_SetString_TrimWhitespace_230 = false;
    System.String logic_uScriptAct_SetString_Target_230 = "x";
-   bool logic_uScriptAct_SetString_ToUpperCase_233 = (bool)false;
-   bool logic_uScriptAct_SetString_ToLowerCase_233 = (bool)false;
-   bool logic_uScriptAct_SetString_TrimWhitespace_233 = (bool)false;
+   bool logic_uScriptAct_SetString_ToUpperCase_233 = false;
+   bool logic_uScriptAct_SetString_ToLowerCase_233 = false;
+   bool logic_uScriptAct_SetString_TrimWhitespace_233 = false;
    System.String logic_uScriptAct_SetString_Target_233 = "x";
    /// <summary>
    /// This starts as "Total Time: " and reads that way until a concatenation overwrites it.
@@ -514,13 +514,13 @@ public partial class GameOver : uScriptLogic
    System.Int32 logic_uScriptAct_IntToString_Target_236;
    uScriptAct_IntToString.FormatType logic_uScriptAct_IntToString_StandardFormat_236 = uScriptAct_IntToString.FormatType.None;
    System.String logic_uScriptAct_IntToString_Result_236 = "0";
-   bool logic_uScriptAct_SetString_ToUpperCase_238 = (bool)false;
-   bool logic_uScriptAct_SetString_ToLowerCase_238 = (bool)false;
-   bool logic_uScriptAct_SetString_TrimWhitespace_238 = (bool)false;
+   bool logic_uScriptAct_SetString_ToUpperCase_238 = false;
+   bool logic_uScriptAct_SetString_ToLowerCase_238 = false;
+   bool logic_uScriptAct_SetString_TrimWhitespace_238 = false;
    System.String logic_uScriptAct_SetString_Target_238 = "x";
-   bool logic_uScriptAct_SetString_ToUpperCase_240 = (bool)false;
-   bool logic_uScriptAct_SetString_ToLowerCase_240 = (bool)false;
-   bool logic_uScriptAct_SetString_TrimWhitespace_240 = (bool)false;
+   bool logic_uScriptAct_SetString_ToUpperCase_240 = false;
+   bool logic_uScriptAct_SetString_ToLowerCase_240 = false;
+   bool logic_uScriptAct_SetString_TrimWhitespace_240 = false;
    System.String logic_uScriptAct_SetString_Target_240 = "x";
    Sprite logic_uScriptAct_SetSprite_Value_242 = default(Sprite);
    Sprite logic_uScriptAct_SetSprite_Target_242 = default(Sprite);
@@ -538,158 +538,158 @@ public partial class GameOver : uScriptLogic
    /// <summary>
    /// The gate starts closed, so nothing passes it until it is opened.
    /// </summary>
-   bool logic_uScriptCon_Gate_StartOpen_249 = (bool)false;
+   bool logic_uScriptCon_Gate_StartOpen_249 = false;
    /// <summary>
    /// An auto-close count of 1 ties the gate's closing to a single pass rather than leaving it
    /// open.
    /// </summary>
-   System.Int32 logic_uScriptCon_Gate_AutoCloseCount_249 = (int)1;
-   bool logic_uScriptCon_Gate_IsOpen_249 = (bool)false;
-   float logic_uScriptAct_Delay_Duration_250 = (float)1;
-   bool logic_uScriptAct_Delay_SingleFrame_250 = (bool)false;
-   bool logic_uScriptAct_Delay_DrivenDelay_250 = (bool)false;
-   System.Int32 logic_uScriptCon_CompareInt_A_252 = (int)0;
-   System.Int32 logic_uScriptCon_CompareInt_B_252 = (int)1;
-   bool logic_uScriptAct_SetString_ToUpperCase_255 = (bool)false;
+   System.Int32 logic_uScriptCon_Gate_AutoCloseCount_249 = 1;
+   bool logic_uScriptCon_Gate_IsOpen_249 = false;
+   float logic_uScriptAct_Delay_Duration_250 = 1;
+   bool logic_uScriptAct_Delay_SingleFrame_250 = false;
+   bool logic_uScriptAct_Delay_DrivenDelay_250 = false;
+   System.Int32 logic_uScriptCon_CompareInt_A_252 = 0;
+   System.Int32 logic_uScriptCon_CompareInt_B_252 = 1;
+   bool logic_uScriptAct_SetString_ToUpperCase_255 = false;
    /// <summary>
    /// TrimWhitespace is false here, so the trailing space in "SSec: " is kept. A number appended
    /// after it comes out separated, as in "SSec: 5".
    /// </summary>
-   bool logic_uScriptAct_SetString_ToLowerCase_255 = (bool)false;
-   bool logic_uScriptAct_SetString_TrimWhitespace_255 = (bool)false;
+   bool logic_uScriptAct_SetString_ToLowerCase_255 = false;
+   bool logic_uScriptAct_SetString_TrimWhitespace_255 = false;
    System.String logic_uScriptAct_SetString_Target_255 = "SSec: ";
-   System.Int32 logic_uScriptCon_CompareInt_A_259 = (int)0;
-   System.Int32 logic_uScriptCon_CompareInt_B_259 = (int)1;
-   bool logic_uScriptAct_SetString_ToUpperCase_260 = (bool)false;
-   bool logic_uScriptAct_SetString_ToLowerCase_260 = (bool)false;
-   bool logic_uScriptAct_SetString_TrimWhitespace_260 = (bool)false;
+   System.Int32 logic_uScriptCon_CompareInt_A_259 = 0;
+   System.Int32 logic_uScriptCon_CompareInt_B_259 = 1;
+   bool logic_uScriptAct_SetString_ToUpperCase_260 = false;
+   bool logic_uScriptAct_SetString_ToLowerCase_260 = false;
+   bool logic_uScriptAct_SetString_TrimWhitespace_260 = false;
    System.String logic_uScriptAct_SetString_Target_260 = "0";
-   System.Int32 logic_uScriptCon_CompareInt_A_261 = (int)0;
-   System.Int32 logic_uScriptCon_CompareInt_B_261 = (int)1;
-   System.Int32 logic_uScriptCon_CompareInt_A_263 = (int)0;
-   System.Int32 logic_uScriptCon_CompareInt_B_263 = (int)1;
-   bool logic_uScriptAct_SetString_ToUpperCase_267 = (bool)false;
-   bool logic_uScriptAct_SetString_ToLowerCase_267 = (bool)false;
-   bool logic_uScriptAct_SetString_TrimWhitespace_267 = (bool)false;
+   System.Int32 logic_uScriptCon_CompareInt_A_261 = 0;
+   System.Int32 logic_uScriptCon_CompareInt_B_261 = 1;
+   System.Int32 logic_uScriptCon_CompareInt_A_263 = 0;
+   System.Int32 logic_uScriptCon_CompareInt_B_263 = 1;
+   bool logic_uScriptAct_SetString_ToUpperCase_267 = false;
+   bool logic_uScriptAct_SetString_ToLowerCase_267 = false;
+   bool logic_uScriptAct_SetString_TrimWhitespace_267 = false;
    System.String logic_uScriptAct_SetString_Target_267 = "SSec: ";
-   bool logic_uScriptAct_SetString_ToUpperCase_270 = (bool)false;
-   bool logic_uScriptAct_SetString_ToLowerCase_270 = (bool)false;
-   bool logic_uScriptAct_SetString_TrimWhitespace_270 = (bool)false;
+   bool logic_uScriptAct_SetString_ToUpperCase_270 = false;
+   bool logic_uScriptAct_SetString_ToLowerCase_270 = false;
+   bool logic_uScriptAct_SetString_TrimWhitespace_270 = false;
    System.String logic_uScriptAct_SetString_Target_270 = "0";
-   bool logic_uScriptAct_SetString_ToUpperCase_271 = (bool)false;
-   bool logic_uScriptAct_SetString_ToLowerCase_271 = (bool)false;
-   bool logic_uScriptAct_SetString_TrimWhitespace_271 = (bool)false;
+   bool logic_uScriptAct_SetString_ToUpperCase_271 = false;
+   bool logic_uScriptAct_SetString_ToLowerCase_271 = false;
+   bool logic_uScriptAct_SetString_TrimWhitespace_271 = false;
    System.String logic_uScriptAct_SetString_Target_271 = "0";
-   System.Int32 logic_uScriptCon_CompareInt_A_272 = (int)0;
-   System.Int32 logic_uScriptCon_CompareInt_B_272 = (int)1;
-   System.Int32 logic_uScriptCon_CompareInt_A_273 = (int)0;
-   System.Int32 logic_uScriptCon_CompareInt_B_273 = (int)1;
-   bool logic_uScriptAct_SetString_ToUpperCase_275 = (bool)false;
-   bool logic_uScriptAct_SetString_ToLowerCase_275 = (bool)false;
-   bool logic_uScriptAct_SetString_TrimWhitespace_275 = (bool)false;
+   System.Int32 logic_uScriptCon_CompareInt_A_272 = 0;
+   System.Int32 logic_uScriptCon_CompareInt_B_272 = 1;
+   System.Int32 logic_uScriptCon_CompareInt_A_273 = 0;
+   System.Int32 logic_uScriptCon_CompareInt_B_273 = 1;
+   bool logic_uScriptAct_SetString_ToUpperCase_275 = false;
+   bool logic_uScriptAct_SetString_ToLowerCase_275 = false;
+   bool logic_uScriptAct_SetString_TrimWhitespace_275 = false;
    System.String logic_uScriptAct_SetString_Target_275 = "0";
-   System.Int32 logic_uScriptCon_CompareInt_A_279 = (int)0;
-   System.Int32 logic_uScriptCon_CompareInt_B_279 = (int)1;
-   bool logic_uScriptAct_SetString_ToUpperCase_280 = (bool)false;
-   bool logic_uScriptAct_SetString_ToLowerCase_280 = (bool)false;
-   bool logic_uScriptAct_SetString_TrimWhitespace_280 = (bool)false;
+   System.Int32 logic_uScriptCon_CompareInt_A_279 = 0;
+   System.Int32 logic_uScriptCon_CompareInt_B_279 = 1;
+   bool logic_uScriptAct_SetString_ToUpperCase_280 = false;
+   bool logic_uScriptAct_SetString_ToLowerCase_280 = false;
+   bool logic_uScriptAct_SetString_TrimWhitespace_280 = false;
    System.String logic_uScriptAct_SetString_Target_280 = "0";
-   System.Int32 logic_uScriptCon_CompareInt_A_284 = (int)0;
-   System.Int32 logic_uScriptCon_CompareInt_B_284 = (int)1;
-   System.Int32 logic_uScriptCon_CompareInt_A_285 = (int)0;
-   System.Int32 logic_uScriptCon_CompareInt_B_285 = (int)1;
-   bool logic_uScriptAct_SetString_ToUpperCase_286 = (bool)false;
-   bool logic_uScriptAct_SetString_ToLowerCase_286 = (bool)false;
-   bool logic_uScriptAct_SetString_TrimWhitespace_286 = (bool)false;
+   System.Int32 logic_uScriptCon_CompareInt_A_284 = 0;
+   System.Int32 logic_uScriptCon_CompareInt_B_284 = 1;
+   System.Int32 logic_uScriptCon_CompareInt_A_285 = 0;
+   System.Int32 logic_uScriptCon_CompareInt_B_285 = 1;
+   bool logic_uScriptAct_SetString_ToUpperCase_286 = false;
+   bool logic_uScriptAct_SetString_ToLowerCase_286 = false;
+   bool logic_uScriptAct_SetString_TrimWhitespace_286 = false;
    System.String logic_uScriptAct_SetString_Target_286 = "00";
-   System.Int32 logic_uScriptCon_CompareInt_A_287 = (int)0;
-   System.Int32 logic_uScriptCon_CompareInt_B_287 = (int)1;
-   bool logic_uScriptAct_SetString_ToUpperCase_289 = (bool)false;
-   bool logic_uScriptAct_SetString_ToLowerCase_289 = (bool)false;
-   bool logic_uScriptAct_SetString_TrimWhitespace_289 = (bool)false;
+   System.Int32 logic_uScriptCon_CompareInt_A_287 = 0;
+   System.Int32 logic_uScriptCon_CompareInt_B_287 = 1;
+   bool logic_uScriptAct_SetString_ToUpperCase_289 = false;
+   bool logic_uScriptAct_SetString_ToLowerCase_289 = false;
+   bool logic_uScriptAct_SetString_TrimWhitespace_289 = false;
    System.String logic_uScriptAct_SetString_Target_289 = "0";
-   System.Int32 logic_uScriptCon_CompareInt_A_292 = (int)0;
-   System.Int32 logic_uScriptCon_CompareInt_B_292 = (int)1;
-   System.Int32 logic_uScriptCon_CompareInt_A_293 = (int)0;
-   System.Int32 logic_uScriptCon_CompareInt_B_293 = (int)1;
-   bool logic_uScriptAct_SetString_ToUpperCase_299 = (bool)false;
-   bool logic_uScriptAct_SetString_ToLowerCase_299 = (bool)false;
-   bool logic_uScriptAct_SetString_TrimWhitespace_299 = (bool)false;
+   System.Int32 logic_uScriptCon_CompareInt_A_292 = 0;
+   System.Int32 logic_uScriptCon_CompareInt_B_292 = 1;
+   System.Int32 logic_uScriptCon_CompareInt_A_293 = 0;
+   System.Int32 logic_uScriptCon_CompareInt_B_293 = 1;
+   bool logic_uScriptAct_SetString_ToUpperCase_299 = false;
+   bool logic_uScriptAct_SetString_ToLowerCase_299 = false;
+   bool logic_uScriptAct_SetString_TrimWhitespace_299 = false;
    System.String logic_uScriptAct_SetString_Target_299 = "00";
-   bool logic_uScriptAct_SetString_ToUpperCase_303 = (bool)false;
-   bool logic_uScriptAct_SetString_ToLowerCase_303 = (bool)false;
-   bool logic_uScriptAct_SetString_TrimWhitespace_303 = (bool)false;
+   bool logic_uScriptAct_SetString_ToUpperCase_303 = false;
+   bool logic_uScriptAct_SetString_ToLowerCase_303 = false;
+   bool logic_uScriptAct_SetString_TrimWhitespace_303 = false;
    System.String logic_uScriptAct_SetString_Target_303 = "0";
-   bool logic_uScriptAct_SetString_ToUpperCase_305 = (bool)false;
-   bool logic_uScriptAct_SetString_ToLowerCase_305 = (bool)false;
-   bool logic_uScriptAct_SetString_TrimWhitespace_305 = (bool)false;
+   bool logic_uScriptAct_SetString_ToUpperCase_305 = false;
+   bool logic_uScriptAct_SetString_ToLowerCase_305 = false;
+   bool logic_uScriptAct_SetString_TrimWhitespace_305 = false;
    System.String logic_uScriptAct_SetString_Target_305 = "0";
-   bool logic_uScriptAct_SetString_ToUpperCase_306 = (bool)false;
-   bool logic_uScriptAct_SetString_ToLowerCase_306 = (bool)false;
-   bool logic_uScriptAct_SetString_TrimWhitespace_306 = (bool)false;
+   bool logic_uScriptAct_SetString_ToUpperCase_306 = false;
+   bool logic_uScriptAct_SetString_ToLowerCase_306 = false;
+   bool logic_uScriptAct_SetString_TrimWhitespace_306 = false;
    System.String logic_uScriptAct_SetString_Target_306 = "0";
-   System.Int32 logic_uScriptCon_CompareInt_A_307 = (int)0;
-   System.Int32 logic_uScriptCon_CompareInt_B_307 = (int)1;
-   System.Int32 logic_uScriptCon_CompareInt_A_308 = (int)0;
-   System.Int32 logic_uScriptCon_CompareInt_B_308 = (int)1;
-   bool logic_uScriptAct_SetString_ToUpperCase_311 = (bool)false;
-   bool logic_uScriptAct_SetString_ToLowerCase_311 = (bool)false;
-   bool logic_uScriptAct_SetString_TrimWhitespace_311 = (bool)false;
+   System.Int32 logic_uScriptCon_CompareInt_A_307 = 0;
+   System.Int32 logic_uScriptCon_CompareInt_B_307 = 1;
+   System.Int32 logic_uScriptCon_CompareInt_A_308 = 0;
+   System.Int32 logic_uScriptCon_CompareInt_B_308 = 1;
+   bool logic_uScriptAct_SetString_ToUpperCase_311 = false;
+   bool logic_uScriptAct_SetString_ToLowerCase_311 = false;
+   bool logic_uScriptAct_SetString_TrimWhitespace_311 = false;
    System.String logic_uScriptAct_SetString_Target_311 = "i";
-   bool logic_uScriptAct_SetString_ToUpperCase_312 = (bool)false;
-   bool logic_uScriptAct_SetString_ToLowerCase_312 = (bool)false;
-   bool logic_uScriptAct_SetString_TrimWhitespace_312 = (bool)false;
+   bool logic_uScriptAct_SetString_ToUpperCase_312 = false;
+   bool logic_uScriptAct_SetString_ToLowerCase_312 = false;
+   bool logic_uScriptAct_SetString_TrimWhitespace_312 = false;
    System.String logic_uScriptAct_SetString_Target_312 = "i";
-   bool logic_uScriptAct_SetString_ToUpperCase_313 = (bool)false;
-   bool logic_uScriptAct_SetString_ToLowerCase_313 = (bool)false;
-   bool logic_uScriptAct_SetString_TrimWhitespace_313 = (bool)false;
+   bool logic_uScriptAct_SetString_ToUpperCase_313 = false;
+   bool logic_uScriptAct_SetString_ToLowerCase_313 = false;
+   bool logic_uScriptAct_SetString_TrimWhitespace_313 = false;
    System.String logic_uScriptAct_SetString_Target_313 = "i";
-   System.Int32 logic_uScriptCon_CompareInt_A_314 = (int)0;
-   System.Int32 logic_uScriptCon_CompareInt_B_314 = (int)1;
-   System.Int32 logic_uScriptCon_CompareInt_A_315 = (int)0;
-   System.Int32 logic_uScriptCon_CompareInt_B_315 = (int)1;
-   bool logic_uScriptAct_Delay_SingleFrame_316 = (bool)false;
-   bool logic_uScriptAct_Delay_DrivenDelay_316 = (bool)false;
-   bool logic_uScriptAct_Delay_SingleFrame_317 = (bool)false;
-   bool logic_uScriptAct_Delay_DrivenDelay_317 = (bool)false;
+   System.Int32 logic_uScriptCon_CompareInt_A_314 = 0;
+   System.Int32 logic_uScriptCon_CompareInt_B_314 = 1;
+   System.Int32 logic_uScriptCon_CompareInt_A_315 = 0;
+   System.Int32 logic_uScriptCon_CompareInt_B_315 = 1;
+   bool logic_uScriptAct_Delay_SingleFrame_316 = false;
+   bool logic_uScriptAct_Delay_DrivenDelay_316 = false;
+   bool logic_uScriptAct_Delay_SingleFrame_317 = false;
+   bool logic_uScriptAct_Delay_DrivenDelay_317 = false;
    /// <summary>
    /// This gate begins closed too. It is a separate flag from the other gates, so opening one does
    /// not open this one.
    /// </summary>
-   bool logic_uScriptCon_Gate_IsOpen_318 = (bool)false;
-   bool logic_uScriptAct_Delay_SingleFrame_319 = (bool)false;
-   bool logic_uScriptAct_Delay_DrivenDelay_319 = (bool)false;
-   bool logic_uScriptAct_Delay_SingleFrame_320 = (bool)false;
-   bool logic_uScriptAct_Delay_DrivenDelay_320 = (bool)false;
-   System.Int32 logic_uScriptCon_CompareInt_A_321 = (int)0;
-   System.Int32 logic_uScriptCon_CompareInt_A_323 = (int)0;
-   bool logic_uScriptAct_Toggle_IgnoreChildren_803 = (bool)false;
+   bool logic_uScriptCon_Gate_IsOpen_318 = false;
+   bool logic_uScriptAct_Delay_SingleFrame_319 = false;
+   bool logic_uScriptAct_Delay_DrivenDelay_319 = false;
+   bool logic_uScriptAct_Delay_SingleFrame_320 = false;
+   bool logic_uScriptAct_Delay_DrivenDelay_320 = false;
+   System.Int32 logic_uScriptCon_CompareInt_A_321 = 0;
+   System.Int32 logic_uScriptCon_CompareInt_A_323 = 0;
+   bool logic_uScriptAct_Toggle_IgnoreChildren_803 = false;
    GameObject event_UnityEngine_GameObject_Instance_0 = default(GameObject);
    GameObject event_UnityEngine_GameObject_Instance_88 = default(GameObject);
    GameObject event_UnityEngine_GameObject_Instance_112 = default(GameObject);
    /// <summary>
    /// The square status starts at 0 until it is read from its source.
    /// </summary>
-   System.Int32 property_SquareStatus_Detox_ScriptEditor_Parameter_SquareStatus_5 = (int)0;
+   System.Int32 property_SquareStatus_Detox_ScriptEditor_Parameter_SquareStatus_5 = 0;
    /// <summary>
    /// The highlight status starts at 0 until it is read from its source.
    /// </summary>
-   System.Int32 property_HighlightStatus_Detox_ScriptEditor_Parameter_HighlightStatus_8 = (int)0;
-   System.Int32 property_HighlightStatus_Detox_ScriptEditor_Parameter_HighlightStatus_13 = (int)0;
-   System.Int32 property_SquareStatus_Detox_ScriptEditor_Parameter_SquareStatus_16 = (int)0;
-   System.Int32 property_HighlightStatus_Detox_ScriptEditor_Parameter_HighlightStatus_21 = (int)0;
-   System.Int32 property_HighlightStatus_Detox_ScriptEditor_Parameter_HighlightStatus_26 = (int)0;
-   System.Int32 property_SquareStatus_Detox_ScriptEditor_Parameter_SquareStatus_32 = (int)0;
-   System.Int32 property_SquareStatus_Detox_ScriptEditor_Parameter_SquareStatus_34 = (int)0;
-   System.Int32 property_SquareStatus_Detox_ScriptEditor_Parameter_SquareStatus_41 = (int)0;
-   System.Int32 property_SquareStatus_Detox_ScriptEditor_Parameter_SquareStatus_43 = (int)0;
-   System.Int32 property_HighlightStatus_Detox_ScriptEditor_Parameter_HighlightStatus_44 = (int)0;
-   System.Int32 property_HighlightStatus_Detox_ScriptEditor_Parameter_HighlightStatus_51 = (int)0;
+   System.Int32 property_HighlightStatus_Detox_ScriptEditor_Parameter_HighlightStatus_8 = 0;
+   System.Int32 property_HighlightStatus_Detox_ScriptEditor_Parameter_HighlightStatus_13 = 0;
+   System.Int32 property_SquareStatus_Detox_ScriptEditor_Parameter_SquareStatus_16 = 0;
+   System.Int32 property_HighlightStatus_Detox_ScriptEditor_Parameter_HighlightStatus_21 = 0;
+   System.Int32 property_HighlightStatus_Detox_ScriptEditor_Parameter_HighlightStatus_26 = 0;
+   System.Int32 property_SquareStatus_Detox_ScriptEditor_Parameter_SquareStatus_32 = 0;
+   System.Int32 property_SquareStatus_Detox_ScriptEditor_Parameter_SquareStatus_34 = 0;
+   System.Int32 property_SquareStatus_Detox_ScriptEditor_Parameter_SquareStatus_41 = 0;
+   System.Int32 property_SquareStatus_Detox_ScriptEditor_Parameter_SquareStatus_43 = 0;
+   System.Int32 property_HighlightStatus_Detox_ScriptEditor_Parameter_HighlightStatus_44 = 0;
+   System.Int32 property_HighlightStatus_Detox_ScriptEditor_Parameter_HighlightStatus_51 = 0;
    /// <summary>
    /// An emission rate of 0 makes a particle system emit no new particles, while particles already
    /// alive play out.
    /// </summary>
-   System.Single property_emissionRate_Detox_ScriptEditor_Parameter_emissionRate_54 = (float)0;
+   System.Single property_emissionRate_Detox_ScriptEditor_Parameter_emissionRate_54 = 0;
    GameObject property_emissionRate_Detox_ScriptEditor_Parameter_Instance_54 = default(GameObject);
    /// <summary>
    /// This pairs with the instance above. Both start null, so no change shows until the current one
@@ -705,7 +705,7 @@ public partial class GameOver : uScriptLogic
    /// <summary>
    /// The total score starts at 0 until it is read.
    /// </summary>
-   System.Int32 property_TotalScore_Detox_ScriptEditor_Parameter_TotalScore_83 = (int)0;
+   System.Int32 property_TotalScore_Detox_ScriptEditor_Parameter_TotalScore_83 = 0;
    GameObject property_TotalScore_Detox_ScriptEditor_Parameter_Instance_83 = default(GameObject);
    GameObject property_TotalScore_Detox_ScriptEditor_Parameter_Instance_83_previous = default(GameObject);
    GameObject property_text_Detox_ScriptEditor_Parameter_Instance_94 = default(GameObject);
