@@ -10,7 +10,7 @@ public partial class GameOver : uScriptLogic
         // time; nothing is cached, so a replaced or re-added component is picked up on the next
         // refresh.
         Square cSharpClass = local_7_UnityEngine_GameObject.GetComponent<Square>();
-        if ((null != (cSharpClass as Square)))
+        if (null != cSharpClass)
         {
             return cSharpClass.SquareStatus;
         }
@@ -26,7 +26,7 @@ public partial class GameOver : uScriptLogic
     private void property_SquareStatus_Detox_ScriptEditor_Parameter_SquareStatus_5_Set_Refresh()
     {
         Square cSharpClass = local_7_UnityEngine_GameObject.GetComponent<Square>();
-        if ((null != (cSharpClass as Square)))
+        if (null != cSharpClass)
         {
             cSharpClass.SquareStatus = property_SquareStatus_Detox_ScriptEditor_Parameter_SquareStatus_5;
         }
@@ -39,7 +39,7 @@ public partial class GameOver : uScriptLogic
     private System.Int32 property_HighlightStatus_Detox_ScriptEditor_Parameter_HighlightStatus_8_Get_Refresh()
     {
         Square cSharpClass = local_7_UnityEngine_GameObject.GetComponent<Square>();
-        if ((null != (cSharpClass as Square)))
+        if (null != cSharpClass)
         {
             return cSharpClass.HighlightStatus;
         }
@@ -49,7 +49,7 @@ public partial class GameOver : uScriptLogic
     private void property_HighlightStatus_Detox_ScriptEditor_Parameter_HighlightStatus_8_Set_Refresh()
     {
         Square cSharpClass = local_7_UnityEngine_GameObject.GetComponent<Square>();
-        if ((null != (cSharpClass as Square)))
+        if (null != cSharpClass)
         {
             cSharpClass.HighlightStatus = property_HighlightStatus_Detox_ScriptEditor_Parameter_HighlightStatus_8;
         }
@@ -61,7 +61,7 @@ public partial class GameOver : uScriptLogic
     private System.Int32 property_HighlightStatus_Detox_ScriptEditor_Parameter_HighlightStatus_13_Get_Refresh()
     {
         Square cSharpClass = local_10_UnityEngine_GameObject.GetComponent<Square>();
-        if ((null != (cSharpClass as Square)))
+        if (null != cSharpClass)
         {
             return cSharpClass.HighlightStatus;
         }
@@ -72,7 +72,7 @@ public partial class GameOver : uScriptLogic
     private void property_HighlightStatus_Detox_ScriptEditor_Parameter_HighlightStatus_13_Set_Refresh()
     {
         Square cSharpClass = local_10_UnityEngine_GameObject.GetComponent<Square>();
-        if ((null != (cSharpClass as Square)))
+        if (null != cSharpClass)
         {
             cSharpClass.HighlightStatus = property_HighlightStatus_Detox_ScriptEditor_Parameter_HighlightStatus_13;
         }
@@ -81,7 +81,7 @@ public partial class GameOver : uScriptLogic
     private System.Int32 property_SquareStatus_Detox_ScriptEditor_Parameter_SquareStatus_16_Get_Refresh()
     {
         Square cSharpClass = local_10_UnityEngine_GameObject.GetComponent<Square>();
-        if ((null != (cSharpClass as Square)))
+        if (null != cSharpClass)
         {
             return cSharpClass.SquareStatus;
         }
@@ -91,7 +91,7 @@ public partial class GameOver : uScriptLogic
     private void property_SquareStatus_Detox_ScriptEditor_Parameter_SquareStatus_16_Set_Refresh()
     {
         Square cSharpClass = local_10_UnityEngine_GameObject.GetComponent<Square>();
-        if ((null != (cSharpClass as Square)))
+        if (null != cSharpClass)
         {
             cSharpClass.SquareStatus = property_SquareStatus_Detox_ScriptEditor_Parameter_SquareStatus_16;
         }
@@ -103,7 +103,7 @@ public partial class GameOver : uScriptLogic
     private System.Int32 property_HighlightStatus_Detox_ScriptEditor_Parameter_HighlightStatus_21_Get_Refresh()
     {
         Square cSharpClass = local_23_UnityEngine_GameObject.GetComponent<Square>();
-        if ((null != (cSharpClass as Square)))
+        if (null != cSharpClass)
         {
             return cSharpClass.HighlightStatus;
         }
@@ -113,7 +113,7 @@ public partial class GameOver : uScriptLogic
     private void property_HighlightStatus_Detox_ScriptEditor_Parameter_HighlightStatus_21_Set_Refresh()
     {
         Square cSharpClass = local_23_UnityEngine_GameObject.GetComponent<Square>();
-        if ((null != (cSharpClass as Square)))
+        if (null != cSharpClass)
         {
             cSharpClass.HighlightStatus = property_HighlightStatus_Detox_ScriptEditor_Parameter_HighlightStatus_21;
         }
@@ -125,7 +125,7 @@ public partial class GameOver : uScriptLogic
     private System.Int32 property_HighlightStatus_Detox_ScriptEditor_Parameter_HighlightStatus_26_Get_Refresh()
     {
         Square cSharpClass = local_31_UnityEngine_GameObject.GetComponent<Square>();
-        if ((null != (cSharpClass as Square)))
+        if (null != cSharpClass)
         {
             return cSharpClass.HighlightStatus;
         }
@@ -135,7 +135,7 @@ public partial class GameOver : uScriptLogic
     private void property_HighlightStatus_Detox_ScriptEditor_Parameter_HighlightStatus_26_Set_Refresh()
     {
         Square cSharpClass = local_31_UnityEngine_GameObject.GetComponent<Square>();
-        if ((null != (cSharpClass as Square)))
+        if (null != cSharpClass)
         {
             cSharpClass.HighlightStatus = property_HighlightStatus_Detox_ScriptEditor_Parameter_HighlightStatus_26;
         }
@@ -144,7 +144,7 @@ public partial class GameOver : uScriptLogic
     private System.Int32 property_SquareStatus_Detox_ScriptEditor_Parameter_SquareStatus_32_Get_Refresh()
     {
         Square cSharpClass = local_23_UnityEngine_GameObject.GetComponent<Square>();
-        if ((null != (cSharpClass as Square)))
+        if (null != cSharpClass)
         {
             return cSharpClass.SquareStatus;
         }
@@ -154,7 +154,7 @@ public partial class GameOver : uScriptLogic
     private void property_SquareStatus_Detox_ScriptEditor_Parameter_SquareStatus_32_Set_Refresh()
     {
         Square cSharpClass = local_23_UnityEngine_GameObject.GetComponent<Square>();
-        if ((null != (cSharpClass as Square)))
+        if (null != cSharpClass)
         {
             cSharpClass.SquareStatus = property_SquareStatus_Detox_ScriptEditor_Parameter_SquareStatus_32;
         }
@@ -163,7 +163,7 @@ public partial class GameOver : uScriptLogic
     private System.Int32 property_SquareStatus_Detox_ScriptEditor_Parameter_SquareStatus_34_Get_Refresh()
     {
         Square cSharpClass = local_31_UnityEngine_GameObject.GetComponent<Square>();
-        if ((null != (cSharpClass as Square)))
+        if (null != cSharpClass)
         {
             return cSharpClass.SquareStatus;
         }
@@ -173,7 +173,7 @@ public partial class GameOver : uScriptLogic
     private void property_SquareStatus_Detox_ScriptEditor_Parameter_SquareStatus_34_Set_Refresh()
     {
         Square cSharpClass = local_31_UnityEngine_GameObject.GetComponent<Square>();
-        if ((null != (cSharpClass as Square)))
+        if (null != cSharpClass)
         {
             cSharpClass.SquareStatus = property_SquareStatus_Detox_ScriptEditor_Parameter_SquareStatus_34;
         }
@@ -185,7 +185,7 @@ public partial class GameOver : uScriptLogic
     private System.Int32 property_SquareStatus_Detox_ScriptEditor_Parameter_SquareStatus_41_Get_Refresh()
     {
         Square cSharpClass = local_52_UnityEngine_GameObject.GetComponent<Square>();
-        if ((null != (cSharpClass as Square)))
+        if (null != cSharpClass)
         {
             return cSharpClass.SquareStatus;
         }
@@ -195,7 +195,7 @@ public partial class GameOver : uScriptLogic
     private void property_SquareStatus_Detox_ScriptEditor_Parameter_SquareStatus_41_Set_Refresh()
     {
         Square cSharpClass = local_52_UnityEngine_GameObject.GetComponent<Square>();
-        if ((null != (cSharpClass as Square)))
+        if (null != cSharpClass)
         {
             cSharpClass.SquareStatus = property_SquareStatus_Detox_ScriptEditor_Parameter_SquareStatus_41;
         }
@@ -207,7 +207,7 @@ public partial class GameOver : uScriptLogic
     private System.Int32 property_SquareStatus_Detox_ScriptEditor_Parameter_SquareStatus_43_Get_Refresh()
     {
         Square cSharpClass = local_40_UnityEngine_GameObject.GetComponent<Square>();
-        if ((null != (cSharpClass as Square)))
+        if (null != cSharpClass)
         {
             return cSharpClass.SquareStatus;
         }
@@ -217,7 +217,7 @@ public partial class GameOver : uScriptLogic
     private void property_SquareStatus_Detox_ScriptEditor_Parameter_SquareStatus_43_Set_Refresh()
     {
         Square cSharpClass = local_40_UnityEngine_GameObject.GetComponent<Square>();
-        if ((null != (cSharpClass as Square)))
+        if (null != cSharpClass)
         {
             cSharpClass.SquareStatus = property_SquareStatus_Detox_ScriptEditor_Parameter_SquareStatus_43;
         }
@@ -226,7 +226,7 @@ public partial class GameOver : uScriptLogic
     private System.Int32 property_HighlightStatus_Detox_ScriptEditor_Parameter_HighlightStatus_44_Get_Refresh()
     {
         Square cSharpClass = local_40_UnityEngine_GameObject.GetComponent<Square>();
-        if ((null != (cSharpClass as Square)))
+        if (null != cSharpClass)
         {
             return cSharpClass.HighlightStatus;
         }
@@ -236,7 +236,7 @@ public partial class GameOver : uScriptLogic
     private void property_HighlightStatus_Detox_ScriptEditor_Parameter_HighlightStatus_44_Set_Refresh()
     {
         Square cSharpClass = local_40_UnityEngine_GameObject.GetComponent<Square>();
-        if ((null != (cSharpClass as Square)))
+        if (null != cSharpClass)
         {
             cSharpClass.HighlightStatus = property_HighlightStatus_Detox_ScriptEditor_Parameter_HighlightStatus_44;
         }
@@ -245,7 +245,7 @@ public partial class GameOver : uScriptLogic
     private System.Int32 property_HighlightStatus_Detox_ScriptEditor_Parameter_HighlightStatus_51_Get_Refresh()
     {
         Square cSharpClass = local_52_UnityEngine_GameObject.GetComponent<Square>();
-        if ((null != (cSharpClass as Square)))
+        if (null != cSharpClass)
         {
             return cSharpClass.HighlightStatus;
         }
@@ -255,7 +255,7 @@ public partial class GameOver : uScriptLogic
     private void property_HighlightStatus_Detox_ScriptEditor_Parameter_HighlightStatus_51_Set_Refresh()
     {
         Square cSharpClass = local_52_UnityEngine_GameObject.GetComponent<Square>();
-        if ((null != (cSharpClass as Square)))
+        if (null != cSharpClass)
         {
             cSharpClass.HighlightStatus = property_HighlightStatus_Detox_ScriptEditor_Parameter_HighlightStatus_51;
         }

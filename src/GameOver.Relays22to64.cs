@@ -8,11 +8,10 @@ public partial class GameOver : uScriptLogic
         private void  Relay_Reset_22()
         {
             // Style2 is copied into a new array on every step, so changes to Style2 between steps
-            // are seen by the next step. Style2 must be non-null and must implement
-            // IList<GameObject>. Otherwise the as-cast gives null and AddRange throws
+            // are seen by the next step. Style2 must be non-null, or AddRange throws
             // ArgumentNullException.
             System.Collections.Generic.List<GameObject> gameObjectList0 = new System.Collections.Generic.List<GameObject>();
-            gameObjectList0.AddRange(Style2 as IList<GameObject>);
+            gameObjectList0.AddRange(Style2);
             logic_uScriptAct_ForEachListGameObject_GameObjectList_22 = gameObjectList0.ToArray();
             // Reset starts the walk over the list again instead of advancing. After that, the Done
             // and Iteration branches below behave exactly as in Relay_In_22.
@@ -53,7 +52,7 @@ public partial class GameOver : uScriptLogic
         private void  Relay_In_22()
         {
             System.Collections.Generic.List<GameObject> gameObjectList0 = new System.Collections.Generic.List<GameObject>();
-            gameObjectList0.AddRange(Style2 as IList<GameObject>);
+            gameObjectList0.AddRange(Style2);
             logic_uScriptAct_ForEachListGameObject_GameObjectList_22 = gameObjectList0.ToArray();
             // In advances to the next object. It uses the same copy of Style2 and has the same
             // precondition as Relay_Reset_22.
@@ -200,7 +199,7 @@ public partial class GameOver : uScriptLogic
         private void  Relay_Reset_30()
         {
             System.Collections.Generic.List<GameObject> gameObjectList0 = new System.Collections.Generic.List<GameObject>();
-            gameObjectList0.AddRange(Style2 as IList<GameObject>);
+            gameObjectList0.AddRange(Style2);
             logic_uScriptAct_ForEachListGameObject_GameObjectList_30 = gameObjectList0.ToArray();
             // Reset starts the second Style2 pass again from its first object.
             logic_uScriptAct_ForEachListGameObject_uScriptAct_ForEachListGameObject_30.Reset(logic_uScriptAct_ForEachListGameObject_GameObjectList_30, out logic_uScriptAct_ForEachListGameObject_go_30, out logic_uScriptAct_ForEachListGameObject_currentIndex_30);
@@ -237,7 +236,7 @@ public partial class GameOver : uScriptLogic
         private void  Relay_In_30()
         {
             System.Collections.Generic.List<GameObject> gameObjectList0 = new System.Collections.Generic.List<GameObject>();
-            gameObjectList0.AddRange(Style2 as IList<GameObject>);
+            gameObjectList0.AddRange(Style2);
             logic_uScriptAct_ForEachListGameObject_GameObjectList_30 = gameObjectList0.ToArray();
             logic_uScriptAct_ForEachListGameObject_uScriptAct_ForEachListGameObject_30.In(logic_uScriptAct_ForEachListGameObject_GameObjectList_30, out logic_uScriptAct_ForEachListGameObject_go_30, out logic_uScriptAct_ForEachListGameObject_currentIndex_30);
             local_31_UnityEngine_GameObject = logic_uScriptAct_ForEachListGameObject_go_30;
@@ -431,9 +430,8 @@ public partial class GameOver : uScriptLogic
         private void  Relay_Reset_39()
         {
             System.Collections.Generic.List<GameObject> gameObjectList0 = new System.Collections.Generic.List<GameObject>();
-            // Style3 has the same precondition as Style2: it must be non-null and must implement
-            // IList<GameObject>, or AddRange throws.
-            gameObjectList0.AddRange(Style3 as IList<GameObject>);
+            // Style3 has the same precondition as Style2: it must be non-null, or AddRange throws.
+            gameObjectList0.AddRange(Style3);
             logic_uScriptAct_ForEachListGameObject_GameObjectList_39 = gameObjectList0.ToArray();
             logic_uScriptAct_ForEachListGameObject_uScriptAct_ForEachListGameObject_39.Reset(logic_uScriptAct_ForEachListGameObject_GameObjectList_39, out logic_uScriptAct_ForEachListGameObject_go_39, out logic_uScriptAct_ForEachListGameObject_currentIndex_39);
             local_52_UnityEngine_GameObject = logic_uScriptAct_ForEachListGameObject_go_39;
@@ -466,7 +464,7 @@ public partial class GameOver : uScriptLogic
         private void  Relay_In_39()
         {
             System.Collections.Generic.List<GameObject> gameObjectList0 = new System.Collections.Generic.List<GameObject>();
-            gameObjectList0.AddRange(Style3 as IList<GameObject>);
+            gameObjectList0.AddRange(Style3);
             logic_uScriptAct_ForEachListGameObject_GameObjectList_39 = gameObjectList0.ToArray();
             logic_uScriptAct_ForEachListGameObject_uScriptAct_ForEachListGameObject_39.In(logic_uScriptAct_ForEachListGameObject_GameObjectList_39, out logic_uScriptAct_ForEachListGameObject_go_39, out logic_uScriptAct_ForEachListGameObject_currentIndex_39);
             local_52_UnityEngine_GameObject = logic_uScriptAct_ForEachListGameObject_go_39;
@@ -497,7 +495,7 @@ public partial class GameOver : uScriptLogic
         private void  Relay_Reset_42()
         {
             System.Collections.Generic.List<GameObject> gameObjectList0 = new System.Collections.Generic.List<GameObject>();
-            gameObjectList0.AddRange(Style3 as IList<GameObject>);
+            gameObjectList0.AddRange(Style3);
             logic_uScriptAct_ForEachListGameObject_GameObjectList_42 = gameObjectList0.ToArray();
             logic_uScriptAct_ForEachListGameObject_uScriptAct_ForEachListGameObject_42.Reset(logic_uScriptAct_ForEachListGameObject_GameObjectList_42, out logic_uScriptAct_ForEachListGameObject_go_42, out logic_uScriptAct_ForEachListGameObject_currentIndex_42);
             local_40_UnityEngine_GameObject = logic_uScriptAct_ForEachListGameObject_go_42;
@@ -529,7 +527,7 @@ public partial class GameOver : uScriptLogic
         private void  Relay_In_42()
         {
             System.Collections.Generic.List<GameObject> gameObjectList0 = new System.Collections.Generic.List<GameObject>();
-            gameObjectList0.AddRange(Style3 as IList<GameObject>);
+            gameObjectList0.AddRange(Style3);
             logic_uScriptAct_ForEachListGameObject_GameObjectList_42 = gameObjectList0.ToArray();
             logic_uScriptAct_ForEachListGameObject_uScriptAct_ForEachListGameObject_42.In(logic_uScriptAct_ForEachListGameObject_GameObjectList_42, out logic_uScriptAct_ForEachListGameObject_go_42, out logic_uScriptAct_ForEachListGameObject_currentIndex_42);
             local_40_UnityEngine_GameObject = logic_uScriptAct_ForEachListGameObject_go_42;

@@ -10,32 +10,32 @@ using System.Linq;
             // (31, 32, 37, 30, 25). A change to any of those fields is picked up on the next
             // toggle, and nothing from an earlier call is kept.
             List<UnityEngine.GameObject> toggleLocalVar37 = new List<UnityEngine.GameObject>();
-            // The casts make this comparison use UnityEngine.Object equality, so a destroyed
+            // This comparison uses UnityEngine.Object equality, so a destroyed
             // object compares equal to null. The tracked copy is updated when the object changes,
             // and on every call while m_RegisteredForEvents is false.
-            if ((UnityEngine.Object)this.local_31_UnityEngine_GameObject_previous != (UnityEngine.Object)local_31_UnityEngine_GameObject || this.m_RegisteredForEvents == false)
+            if (this.local_31_UnityEngine_GameObject_previous != local_31_UnityEngine_GameObject || this.m_RegisteredForEvents == false)
             {
                 this.local_31_UnityEngine_GameObject_previous = local_31_UnityEngine_GameObject;
             }
             // The object is added whether or not the tracking branch ran, and a null field still
             // becomes a null entry in the array.
             toggleLocalVar37.Add(local_31_UnityEngine_GameObject);
-            if ((UnityEngine.Object)this.local_32_UnityEngine_GameObject_previous != (UnityEngine.Object)local_32_UnityEngine_GameObject || this.m_RegisteredForEvents == false)
+            if (this.local_32_UnityEngine_GameObject_previous != local_32_UnityEngine_GameObject || this.m_RegisteredForEvents == false)
             {
                 this.local_32_UnityEngine_GameObject_previous = local_32_UnityEngine_GameObject;
             }
             toggleLocalVar37.Add(local_32_UnityEngine_GameObject);
-            if ((UnityEngine.Object)this.local_37_UnityEngine_GameObject_previous != (UnityEngine.Object)local_37_UnityEngine_GameObject || this.m_RegisteredForEvents == false)
+            if (this.local_37_UnityEngine_GameObject_previous != local_37_UnityEngine_GameObject || this.m_RegisteredForEvents == false)
             {
                 this.local_37_UnityEngine_GameObject_previous = local_37_UnityEngine_GameObject;
             }
             toggleLocalVar37.Add(local_37_UnityEngine_GameObject);
-            if ((UnityEngine.Object)this.local_30_UnityEngine_GameObject_previous != (UnityEngine.Object)local_30_UnityEngine_GameObject || this.m_RegisteredForEvents == false)
+            if (this.local_30_UnityEngine_GameObject_previous != local_30_UnityEngine_GameObject || this.m_RegisteredForEvents == false)
             {
                 this.local_30_UnityEngine_GameObject_previous = local_30_UnityEngine_GameObject;
             }
             toggleLocalVar37.Add(local_30_UnityEngine_GameObject);
-            if ((UnityEngine.Object)this.local_25_UnityEngine_GameObject_previous != (UnityEngine.Object)local_25_UnityEngine_GameObject || this.m_RegisteredForEvents == false)
+            if (this.local_25_UnityEngine_GameObject_previous != local_25_UnityEngine_GameObject || this.m_RegisteredForEvents == false)
             {
                 this.local_25_UnityEngine_GameObject_previous = local_25_UnityEngine_GameObject;
             }
@@ -167,12 +167,12 @@ using System.Linq;
             // Group 39 is made of local_40 and local_41 in that order. TurnOn, TurnOff and Toggle
             // all rebuild the same pair.
             List<UnityEngine.GameObject> toggleLocalVar49 = new List<UnityEngine.GameObject>();
-            if ((UnityEngine.Object)this.local_40_UnityEngine_GameObject_previous != (UnityEngine.Object)local_40_UnityEngine_GameObject || this.m_RegisteredForEvents == false)
+            if (this.local_40_UnityEngine_GameObject_previous != local_40_UnityEngine_GameObject || this.m_RegisteredForEvents == false)
             {
                 this.local_40_UnityEngine_GameObject_previous = local_40_UnityEngine_GameObject;
             }
             toggleLocalVar49.Add(local_40_UnityEngine_GameObject);
-            if ((UnityEngine.Object)this.local_41_UnityEngine_GameObject_previous != (UnityEngine.Object)local_41_UnityEngine_GameObject || this.m_RegisteredForEvents == false)
+            if (this.local_41_UnityEngine_GameObject_previous != local_41_UnityEngine_GameObject || this.m_RegisteredForEvents == false)
             {
                 this.local_41_UnityEngine_GameObject_previous = local_41_UnityEngine_GameObject;
             }
@@ -186,12 +186,12 @@ using System.Linq;
         private void Relay_TurnOff_39 ()
         {
             List<UnityEngine.GameObject> toggleLocalVar49 = new List<UnityEngine.GameObject>();
-            if ((UnityEngine.Object)this.local_40_UnityEngine_GameObject_previous != (UnityEngine.Object)local_40_UnityEngine_GameObject || this.m_RegisteredForEvents == false)
+            if (this.local_40_UnityEngine_GameObject_previous != local_40_UnityEngine_GameObject || this.m_RegisteredForEvents == false)
             {
                 this.local_40_UnityEngine_GameObject_previous = local_40_UnityEngine_GameObject;
             }
             toggleLocalVar49.Add(local_40_UnityEngine_GameObject);
-            if ((UnityEngine.Object)this.local_41_UnityEngine_GameObject_previous != (UnityEngine.Object)local_41_UnityEngine_GameObject || this.m_RegisteredForEvents == false)
+            if (this.local_41_UnityEngine_GameObject_previous != local_41_UnityEngine_GameObject || this.m_RegisteredForEvents == false)
             {
                 this.local_41_UnityEngine_GameObject_previous = local_41_UnityEngine_GameObject;
             }
@@ -203,12 +203,12 @@ using System.Linq;
         private void Relay_Toggle_39 ()
         {
             List<UnityEngine.GameObject> toggleLocalVar49 = new List<UnityEngine.GameObject>();
-            if ((UnityEngine.Object)this.local_40_UnityEngine_GameObject_previous != (UnityEngine.Object)local_40_UnityEngine_GameObject || this.m_RegisteredForEvents == false)
+            if (this.local_40_UnityEngine_GameObject_previous != local_40_UnityEngine_GameObject || this.m_RegisteredForEvents == false)
             {
                 this.local_40_UnityEngine_GameObject_previous = local_40_UnityEngine_GameObject;
             }
             toggleLocalVar49.Add(local_40_UnityEngine_GameObject);
-            if ((UnityEngine.Object)this.local_41_UnityEngine_GameObject_previous != (UnityEngine.Object)local_41_UnityEngine_GameObject || this.m_RegisteredForEvents == false)
+            if (this.local_41_UnityEngine_GameObject_previous != local_41_UnityEngine_GameObject || this.m_RegisteredForEvents == false)
             {
                 this.local_41_UnityEngine_GameObject_previous = local_41_UnityEngine_GameObject;
             }
@@ -288,7 +288,7 @@ using System.Linq;
             // Group 45 holds only local_43. Its OnOut relay leads on to 110, but this method does
             // not call it.
             List<UnityEngine.GameObject> toggleLocalVar43 = new List<UnityEngine.GameObject>();
-            if ((UnityEngine.Object)this.local_43_UnityEngine_GameObject_previous != (UnityEngine.Object)local_43_UnityEngine_GameObject || this.m_RegisteredForEvents == false)
+            if (this.local_43_UnityEngine_GameObject_previous != local_43_UnityEngine_GameObject || this.m_RegisteredForEvents == false)
             {
                 this.local_43_UnityEngine_GameObject_previous = local_43_UnityEngine_GameObject;
             }
@@ -300,7 +300,7 @@ using System.Linq;
         private void Relay_TurnOff_45 ()
         {
             List<UnityEngine.GameObject> toggleLocalVar43 = new List<UnityEngine.GameObject>();
-            if ((UnityEngine.Object)this.local_43_UnityEngine_GameObject_previous != (UnityEngine.Object)local_43_UnityEngine_GameObject || this.m_RegisteredForEvents == false)
+            if (this.local_43_UnityEngine_GameObject_previous != local_43_UnityEngine_GameObject || this.m_RegisteredForEvents == false)
             {
                 this.local_43_UnityEngine_GameObject_previous = local_43_UnityEngine_GameObject;
             }
@@ -312,7 +312,7 @@ using System.Linq;
         private void Relay_Toggle_45 ()
         {
             List<UnityEngine.GameObject> toggleLocalVar43 = new List<UnityEngine.GameObject>();
-            if ((UnityEngine.Object)this.local_43_UnityEngine_GameObject_previous != (UnityEngine.Object)local_43_UnityEngine_GameObject || this.m_RegisteredForEvents == false)
+            if (this.local_43_UnityEngine_GameObject_previous != local_43_UnityEngine_GameObject || this.m_RegisteredForEvents == false)
             {
                 this.local_43_UnityEngine_GameObject_previous = local_43_UnityEngine_GameObject;
             }
@@ -336,7 +336,7 @@ using System.Linq;
         private void Relay_TurnOn_46 ()
         {
             List<UnityEngine.GameObject> toggleLocalVar47 = new List<UnityEngine.GameObject>();
-            if ((UnityEngine.Object)this.local_47_UnityEngine_GameObject_previous != (UnityEngine.Object)local_47_UnityEngine_GameObject || this.m_RegisteredForEvents == false)
+            if (this.local_47_UnityEngine_GameObject_previous != local_47_UnityEngine_GameObject || this.m_RegisteredForEvents == false)
             {
                 this.local_47_UnityEngine_GameObject_previous = local_47_UnityEngine_GameObject;
             }
@@ -354,7 +354,7 @@ using System.Linq;
         private void Relay_TurnOff_46 ()
         {
             List<UnityEngine.GameObject> toggleLocalVar47 = new List<UnityEngine.GameObject>();
-            if ((UnityEngine.Object)this.local_47_UnityEngine_GameObject_previous != (UnityEngine.Object)local_47_UnityEngine_GameObject || this.m_RegisteredForEvents == false)
+            if (this.local_47_UnityEngine_GameObject_previous != local_47_UnityEngine_GameObject || this.m_RegisteredForEvents == false)
             {
                 this.local_47_UnityEngine_GameObject_previous = local_47_UnityEngine_GameObject;
             }
@@ -370,7 +370,7 @@ using System.Linq;
         private void Relay_Toggle_46 ()
         {
             List<UnityEngine.GameObject> toggleLocalVar47 = new List<UnityEngine.GameObject>();
-            if ((UnityEngine.Object)this.local_47_UnityEngine_GameObject_previous != (UnityEngine.Object)local_47_UnityEngine_GameObject || this.m_RegisteredForEvents == false)
+            if (this.local_47_UnityEngine_GameObject_previous != local_47_UnityEngine_GameObject || this.m_RegisteredForEvents == false)
             {
                 this.local_47_UnityEngine_GameObject_previous = local_47_UnityEngine_GameObject;
             }
@@ -681,12 +681,12 @@ using System.Linq;
             // Group 69 is made of local_82 and local_81 in that order. A matching signal at 67
             // only ever turns it off.
             List<UnityEngine.GameObject> toggleLocalVar79 = new List<UnityEngine.GameObject>();
-            if ((UnityEngine.Object)this.local_82_UnityEngine_GameObject_previous != (UnityEngine.Object)local_82_UnityEngine_GameObject || this.m_RegisteredForEvents == false)
+            if (this.local_82_UnityEngine_GameObject_previous != local_82_UnityEngine_GameObject || this.m_RegisteredForEvents == false)
             {
                 this.local_82_UnityEngine_GameObject_previous = local_82_UnityEngine_GameObject;
             }
             toggleLocalVar79.Add(local_82_UnityEngine_GameObject);
-            if ((UnityEngine.Object)this.local_81_UnityEngine_GameObject_previous != (UnityEngine.Object)local_81_UnityEngine_GameObject || this.m_RegisteredForEvents == false)
+            if (this.local_81_UnityEngine_GameObject_previous != local_81_UnityEngine_GameObject || this.m_RegisteredForEvents == false)
             {
                 this.local_81_UnityEngine_GameObject_previous = local_81_UnityEngine_GameObject;
             }
@@ -698,12 +698,12 @@ using System.Linq;
         private void Relay_TurnOff_69 ()
         {
             List<UnityEngine.GameObject> toggleLocalVar79 = new List<UnityEngine.GameObject>();
-            if ((UnityEngine.Object)this.local_82_UnityEngine_GameObject_previous != (UnityEngine.Object)local_82_UnityEngine_GameObject || this.m_RegisteredForEvents == false)
+            if (this.local_82_UnityEngine_GameObject_previous != local_82_UnityEngine_GameObject || this.m_RegisteredForEvents == false)
             {
                 this.local_82_UnityEngine_GameObject_previous = local_82_UnityEngine_GameObject;
             }
             toggleLocalVar79.Add(local_82_UnityEngine_GameObject);
-            if ((UnityEngine.Object)this.local_81_UnityEngine_GameObject_previous != (UnityEngine.Object)local_81_UnityEngine_GameObject || this.m_RegisteredForEvents == false)
+            if (this.local_81_UnityEngine_GameObject_previous != local_81_UnityEngine_GameObject || this.m_RegisteredForEvents == false)
             {
                 this.local_81_UnityEngine_GameObject_previous = local_81_UnityEngine_GameObject;
             }
@@ -715,12 +715,12 @@ using System.Linq;
         private void Relay_Toggle_69 ()
         {
             List<UnityEngine.GameObject> toggleLocalVar79 = new List<UnityEngine.GameObject>();
-            if ((UnityEngine.Object)this.local_82_UnityEngine_GameObject_previous != (UnityEngine.Object)local_82_UnityEngine_GameObject || this.m_RegisteredForEvents == false)
+            if (this.local_82_UnityEngine_GameObject_previous != local_82_UnityEngine_GameObject || this.m_RegisteredForEvents == false)
             {
                 this.local_82_UnityEngine_GameObject_previous = local_82_UnityEngine_GameObject;
             }
             toggleLocalVar79.Add(local_82_UnityEngine_GameObject);
-            if ((UnityEngine.Object)this.local_81_UnityEngine_GameObject_previous != (UnityEngine.Object)local_81_UnityEngine_GameObject || this.m_RegisteredForEvents == false)
+            if (this.local_81_UnityEngine_GameObject_previous != local_81_UnityEngine_GameObject || this.m_RegisteredForEvents == false)
             {
                 this.local_81_UnityEngine_GameObject_previous = local_81_UnityEngine_GameObject;
             }
