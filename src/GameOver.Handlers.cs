@@ -500,9 +500,7 @@ public partial class GameOver : uScriptLogic
 
 
         // The follow-up nodes 84 and 85 run as soon as the animation starts, not when it finishes.
-        bool test_0 = logic_uScriptAct_PlayAnimation_uScriptAct_PlayAnimation_1.Out;
-
-        if (test_0 == true)
+        if (logic_uScriptAct_PlayAnimation_uScriptAct_PlayAnimation_1.Out == true)
         {
             Relay_In_84();
             Relay_In_85();
@@ -597,9 +595,7 @@ public partial class GameOver : uScriptLogic
         // AfterDelay.
         logic_uScriptAct_Delay_DrivenDelay_3 = true;
 
-        bool test_0 = logic_uScriptAct_Delay_uScriptAct_Delay_3.AfterDelay;
-
-        if (test_0 == true)
+        if (logic_uScriptAct_Delay_uScriptAct_Delay_3.AfterDelay == true)
         {
             // Each pass of the first tile sweep re-enters here after the delay, so the sweep
             // advances one tile of Style1 per TileSwitchDelay rather than all tiles in one frame.
@@ -619,9 +615,7 @@ public partial class GameOver : uScriptLogic
 
         logic_uScriptAct_Delay_DrivenDelay_3 = true;
 
-        bool test_0 = logic_uScriptAct_Delay_uScriptAct_Delay_3.AfterDelay;
-
-        if (test_0 == true)
+        if (logic_uScriptAct_Delay_uScriptAct_Delay_3.AfterDelay == true)
         {
             Relay_In_2();
         }
@@ -654,9 +648,7 @@ public partial class GameOver : uScriptLogic
         property_SquareStatus_Detox_ScriptEditor_Parameter_SquareStatus_5 = logic_uScriptAct_SetInt_Target_6;
         property_SquareStatus_Detox_ScriptEditor_Parameter_SquareStatus_5_Set_Refresh();
 
-        bool test_0 = logic_uScriptAct_SetInt_uScriptAct_SetInt_6.Out;
-
-        if (test_0 == true)
+        if (logic_uScriptAct_SetInt_uScriptAct_SetInt_6.Out == true)
         {
             Relay_In_9();
         }
@@ -672,9 +664,7 @@ public partial class GameOver : uScriptLogic
         property_HighlightStatus_Detox_ScriptEditor_Parameter_HighlightStatus_8 = logic_uScriptAct_SetInt_Target_9;
         property_HighlightStatus_Detox_ScriptEditor_Parameter_HighlightStatus_8_Set_Refresh();
 
-        bool test_0 = logic_uScriptAct_SetInt_uScriptAct_SetInt_9.Out;
-
-        if (test_0 == true)
+        if (logic_uScriptAct_SetInt_uScriptAct_SetInt_9.Out == true)
         {
             // Arming the delay here, not in the iterator, means a tile whose set-int does not
             // report Out stops the sweep.
@@ -690,9 +680,7 @@ public partial class GameOver : uScriptLogic
         property_SquareStatus_Detox_ScriptEditor_Parameter_SquareStatus_16 = logic_uScriptAct_SetInt_Target_11;
         property_SquareStatus_Detox_ScriptEditor_Parameter_SquareStatus_16_Set_Refresh();
 
-        bool test_0 = logic_uScriptAct_SetInt_uScriptAct_SetInt_11.Out;
-
-        if (test_0 == true)
+        if (logic_uScriptAct_SetInt_uScriptAct_SetInt_11.Out == true)
         {
             Relay_In_14();
         }
@@ -775,9 +763,7 @@ public partial class GameOver : uScriptLogic
         property_HighlightStatus_Detox_ScriptEditor_Parameter_HighlightStatus_13 = logic_uScriptAct_SetInt_Target_14;
         property_HighlightStatus_Detox_ScriptEditor_Parameter_HighlightStatus_13_Set_Refresh();
 
-        bool test_0 = logic_uScriptAct_SetInt_uScriptAct_SetInt_14.Out;
-
-        if (test_0 == true)
+        if (logic_uScriptAct_SetInt_uScriptAct_SetInt_14.Out == true)
         {
             Relay_In_15();
         }
@@ -792,9 +778,7 @@ public partial class GameOver : uScriptLogic
 
         logic_uScriptAct_Delay_DrivenDelay_15 = true;
 
-        bool test_0 = logic_uScriptAct_Delay_uScriptAct_Delay_15.AfterDelay;
-
-        if (test_0 == true)
+        if (logic_uScriptAct_Delay_uScriptAct_Delay_15.AfterDelay == true)
         {
             // Re-entering the iterator after the delay is what moves the second sweep to the next
             // tile.
@@ -814,9 +798,7 @@ public partial class GameOver : uScriptLogic
 
         logic_uScriptAct_Delay_DrivenDelay_15 = true;
 
-        bool test_0 = logic_uScriptAct_Delay_uScriptAct_Delay_15.AfterDelay;
-
-        if (test_0 == true)
+        if (logic_uScriptAct_Delay_uScriptAct_Delay_15.AfterDelay == true)
         {
             Relay_In_12();
         }
@@ -844,9 +826,7 @@ public partial class GameOver : uScriptLogic
 
         logic_uScriptAct_Delay_DrivenDelay_18 = true;
 
-        bool test_0 = logic_uScriptAct_Delay_uScriptAct_Delay_18.AfterDelay;
-
-        if (test_0 == true)
+        if (logic_uScriptAct_Delay_uScriptAct_Delay_18.AfterDelay == true)
         {
             // After the fixed delay, the random follow-up is chosen and component 248 is turned
             // off in the same step, in that order.
@@ -864,9 +844,7 @@ public partial class GameOver : uScriptLogic
 
         logic_uScriptAct_Delay_DrivenDelay_18 = true;
 
-        bool test_0 = logic_uScriptAct_Delay_uScriptAct_Delay_18.AfterDelay;
-
-        if (test_0 == true)
+        if (logic_uScriptAct_Delay_uScriptAct_Delay_18.AfterDelay == true)
         {
             Relay_In_20();
             Relay_TurnOff_248();

@@ -22,8 +22,7 @@ public partial class GameOver : uScriptLogic {
       //to Type System.String
       //pass Type System.String
       //to Type System.String
-      bool test_0 = logic_uScriptAct_Concatenate_uScriptAct_Concatenate_174.Out;
-      if (test_0 == true) {
+      if (logic_uScriptAct_Concatenate_uScriptAct_Concatenate_174.Out == true) {
          Relay_In_170();
       }
    }
@@ -39,8 +38,7 @@ public partial class GameOver : uScriptLogic {
       //to Type System.Int32
       //pass Type System.String
       //to Type System.String
-      bool test_0 = logic_uScriptAct_IntToString_uScriptAct_IntToString_176.Out;
-      if (test_0 == true) {
+      if (logic_uScriptAct_IntToString_uScriptAct_IntToString_176.Out == true) {
          Relay_In_174();
       }
    }
@@ -52,10 +50,9 @@ public partial class GameOver : uScriptLogic {
       local_171_System_Int32 = logic_uScriptAct_GetPreferenceKeyInt_Value_177;
       //pass Type System.Int32
       //to Type System.Int32
-      bool test_0 = logic_uScriptAct_GetPreferenceKeyInt_uScriptAct_GetPreferenceKeyInt_177.Out;
       // Each step continues only if its node reports Out. If a node does not report it, the chain
       // stops there and the labels keep the text they had before.
-      if (test_0 == true) {
+      if (logic_uScriptAct_GetPreferenceKeyInt_uScriptAct_GetPreferenceKeyInt_177.Out == true) {
          Relay_In_176();
       }
    }
@@ -76,8 +73,7 @@ public partial class GameOver : uScriptLogic {
       local_182_System_Int32 = logic_uScriptAct_GetPreferenceKeyInt_Value_179;
       //pass Type System.Int32
       //to Type System.Int32
-      bool test_0 = logic_uScriptAct_GetPreferenceKeyInt_uScriptAct_GetPreferenceKeyInt_179.Out;
-      if (test_0 == true) {
+      if (logic_uScriptAct_GetPreferenceKeyInt_uScriptAct_GetPreferenceKeyInt_179.Out == true) {
          Relay_In_190();
       }
    }
@@ -93,8 +89,7 @@ public partial class GameOver : uScriptLogic {
       //to Type System.String
       //pass Type System.String
       //to Type System.String
-      bool test_0 = logic_uScriptAct_Concatenate_uScriptAct_Concatenate_183.Out;
-      if (test_0 == true) {
+      if (logic_uScriptAct_Concatenate_uScriptAct_Concatenate_183.Out == true) {
          Relay_In_211();
       }
    }
@@ -108,8 +103,7 @@ public partial class GameOver : uScriptLogic {
       logic_uScriptAct_SetString_uScriptAct_SetString_184.In(logic_uScriptAct_SetString_Value_184, logic_uScriptAct_SetString_ToUpperCase_184, logic_uScriptAct_SetString_ToLowerCase_184, logic_uScriptAct_SetString_TrimWhitespace_184, out logic_uScriptAct_SetString_Target_184);
       property_text_Detox_ScriptEditor_Parameter_text_149 = logic_uScriptAct_SetString_Target_184;
       property_text_Detox_ScriptEditor_Parameter_text_149_Set_Refresh();
-      bool test_0 = logic_uScriptAct_SetString_uScriptAct_SetString_184.Out;
-      if (test_0 == true) {
+      if (logic_uScriptAct_SetString_uScriptAct_SetString_184.Out == true) {
          Relay_In_187();
       }
    }
@@ -124,8 +118,7 @@ public partial class GameOver : uScriptLogic {
       //to Type System.Int32
       //pass Type System.String
       //to Type System.String
-      bool test_0 = logic_uScriptAct_IntToString_uScriptAct_IntToString_185.Out;
-      if (test_0 == true) {
+      if (logic_uScriptAct_IntToString_uScriptAct_IntToString_185.Out == true) {
          Relay_In_183();
       }
    }
@@ -148,8 +141,7 @@ public partial class GameOver : uScriptLogic {
       logic_uScriptAct_SetSprite_uScriptAct_SetSprite_188.In(logic_uScriptAct_SetSprite_Value_188, out logic_uScriptAct_SetSprite_Target_188);
       property_sprite_Detox_ScriptEditor_Parameter_sprite_146 = logic_uScriptAct_SetSprite_Target_188;
       property_sprite_Detox_ScriptEditor_Parameter_sprite_146_Set_Refresh();
-      bool test_0 = logic_uScriptAct_SetSprite_uScriptAct_SetSprite_188.Out;
-      if (test_0 == true) {
+      if (logic_uScriptAct_SetSprite_uScriptAct_SetSprite_188.Out == true) {
          Relay_In_179();
       }
    }
@@ -191,8 +183,7 @@ public partial class GameOver : uScriptLogic {
       local_191_System_Int32 = logic_uScriptAct_SetInt_Target_190;
       //pass Type System.Int32
       //to Type System.Int32
-      bool test_0 = logic_uScriptAct_SetInt_uScriptAct_SetInt_190.Out;
-      if (test_0 == true) {
+      if (logic_uScriptAct_SetInt_uScriptAct_SetInt_190.Out == true) {
          Relay_In_189();
       }
    }
@@ -205,8 +196,7 @@ public partial class GameOver : uScriptLogic {
       local_191_System_Int32 = logic_uScriptAct_SubtractInt_IntResult_192;
       //pass Type System.Int32
       //to Type System.Int32
-      bool test_0 = logic_uScriptAct_SubtractInt_uScriptAct_SubtractInt_192.Out;
-      if (test_0 == true) {
+      if (logic_uScriptAct_SubtractInt_uScriptAct_SubtractInt_192.Out == true) {
          Relay_In_193();
       }
    }
@@ -221,8 +211,7 @@ public partial class GameOver : uScriptLogic {
       local_Hours_System_Int32 = logic_uScriptAct_AddInt_IntResult_193;
       //pass Type System.Int32
       //to Type System.Int32
-      bool test_0 = logic_uScriptAct_AddInt_uScriptAct_AddInt_193.Out;
-      if (test_0 == true) {
+      if (logic_uScriptAct_AddInt_uScriptAct_AddInt_193.Out == true) {
          // This call closes the loop by recursion rather than iteration. Each subtraction nests
          // three more calls (189→192→193→189), so call depth grows with the saved value divided by
          // the subtracted amount.
@@ -258,8 +247,7 @@ public partial class GameOver : uScriptLogic {
       local_Min_System_Int32 = logic_uScriptAct_AddInt_IntResult_197;
       //pass Type System.Int32
       //to Type System.Int32
-      bool test_0 = logic_uScriptAct_AddInt_uScriptAct_AddInt_197.Out;
-      if (test_0 == true) {
+      if (logic_uScriptAct_AddInt_uScriptAct_AddInt_197.Out == true) {
          // This recursive call back to the comparison forms the minutes loop. Its call depth grows
          // like the hours loop.
          Relay_In_196();
@@ -274,8 +262,7 @@ public partial class GameOver : uScriptLogic {
       local_191_System_Int32 = logic_uScriptAct_SubtractInt_IntResult_198;
       //pass Type System.Int32
       //to Type System.Int32
-      bool test_0 = logic_uScriptAct_SubtractInt_uScriptAct_SubtractInt_198.Out;
-      if (test_0 == true) {
+      if (logic_uScriptAct_SubtractInt_uScriptAct_SubtractInt_198.Out == true) {
          Relay_In_197();
       }
    }
@@ -291,8 +278,7 @@ public partial class GameOver : uScriptLogic {
       local_Sec_System_Int32 = logic_uScriptAct_SetInt_Target_199;
       //pass Type System.Int32
       //to Type System.Int32
-      bool test_0 = logic_uScriptAct_SetInt_uScriptAct_SetInt_199.Out;
-      if (test_0 == true) {
+      if (logic_uScriptAct_SetInt_uScriptAct_SetInt_199.Out == true) {
          Relay_In_201();
       }
    }
@@ -327,8 +313,7 @@ public partial class GameOver : uScriptLogic {
       //to Type System.Int32
       //pass Type System.String
       //to Type System.String
-      bool test_0 = logic_uScriptAct_IntToString_uScriptAct_IntToString_202.Out;
-      if (test_0 == true) {
+      if (logic_uScriptAct_IntToString_uScriptAct_IntToString_202.Out == true) {
          Relay_In_204();
       }
    }
@@ -344,8 +329,7 @@ public partial class GameOver : uScriptLogic {
       //to Type System.String
       //pass Type System.String
       //to Type System.String
-      bool test_0 = logic_uScriptAct_Concatenate_uScriptAct_Concatenate_204.Out;
-      if (test_0 == true) {
+      if (logic_uScriptAct_Concatenate_uScriptAct_Concatenate_204.Out == true) {
          Relay_In_208();
       }
    }
@@ -360,8 +344,7 @@ public partial class GameOver : uScriptLogic {
       //to Type System.Int32
       //pass Type System.String
       //to Type System.String
-      bool test_0 = logic_uScriptAct_IntToString_uScriptAct_IntToString_208.Out;
-      if (test_0 == true) {
+      if (logic_uScriptAct_IntToString_uScriptAct_IntToString_208.Out == true) {
          Relay_In_209();
       }
    }
@@ -378,8 +361,7 @@ public partial class GameOver : uScriptLogic {
       //to Type System.String
       //pass Type System.String
       //to Type System.String
-      bool test_0 = logic_uScriptAct_Concatenate_uScriptAct_Concatenate_209.Out;
-      if (test_0 == true) {
+      if (logic_uScriptAct_Concatenate_uScriptAct_Concatenate_209.Out == true) {
          Relay_In_185();
       }
    }
@@ -403,8 +385,7 @@ public partial class GameOver : uScriptLogic {
       //to Type System.String
       //pass Type System.String
       //to Type System.String
-      bool test_0 = logic_uScriptAct_Concatenate_uScriptAct_Concatenate_211.Out;
-      if (test_0 == true) {
+      if (logic_uScriptAct_Concatenate_uScriptAct_Concatenate_211.Out == true) {
          Relay_In_212();
       }
    }
@@ -427,8 +408,7 @@ public partial class GameOver : uScriptLogic {
       //to Type System.String
       //pass Type System.String
       //to Type System.String
-      bool test_0 = logic_uScriptAct_Concatenate_uScriptAct_Concatenate_212.Out;
-      if (test_0 == true) {
+      if (logic_uScriptAct_Concatenate_uScriptAct_Concatenate_212.Out == true) {
          Relay_In_184();
       }
    }
@@ -443,8 +423,7 @@ public partial class GameOver : uScriptLogic {
       //to Type System.Int32
       //pass Type System.String
       //to Type System.String
-      bool test_0 = logic_uScriptAct_IntToString_uScriptAct_IntToString_216.Out;
-      if (test_0 == true) {
+      if (logic_uScriptAct_IntToString_uScriptAct_IntToString_216.Out == true) {
          Relay_In_222();
       }
    }
@@ -459,8 +438,7 @@ public partial class GameOver : uScriptLogic {
       //to Type System.Int32
       //pass Type System.String
       //to Type System.String
-      bool test_0 = logic_uScriptAct_IntToString_uScriptAct_IntToString_217.Out;
-      if (test_0 == true) {
+      if (logic_uScriptAct_IntToString_uScriptAct_IntToString_217.Out == true) {
          Relay_In_218();
       }
    }
@@ -475,8 +453,7 @@ public partial class GameOver : uScriptLogic {
       //to Type System.String
       //pass Type System.String
       //to Type System.String
-      bool test_0 = logic_uScriptAct_Concatenate_uScriptAct_Concatenate_218.Out;
-      if (test_0 == true) {
+      if (logic_uScriptAct_Concatenate_uScriptAct_Concatenate_218.Out == true) {
          Relay_In_221();
       }
    }
@@ -498,8 +475,7 @@ public partial class GameOver : uScriptLogic {
       //to Type System.String
       //pass Type System.String
       //to Type System.String
-      bool test_0 = logic_uScriptAct_Concatenate_uScriptAct_Concatenate_221.Out;
-      if (test_0 == true) {
+      if (logic_uScriptAct_Concatenate_uScriptAct_Concatenate_221.Out == true) {
          Relay_In_184();
       }
    }
@@ -514,8 +490,7 @@ public partial class GameOver : uScriptLogic {
       //to Type System.String
       //pass Type System.String
       //to Type System.String
-      bool test_0 = logic_uScriptAct_Concatenate_uScriptAct_Concatenate_222.Out;
-      if (test_0 == true) {
+      if (logic_uScriptAct_Concatenate_uScriptAct_Concatenate_222.Out == true) {
          Relay_In_217();
       }
    }
@@ -549,8 +524,7 @@ public partial class GameOver : uScriptLogic {
       //to Type System.Int32
       //pass Type System.String
       //to Type System.String
-      bool test_0 = logic_uScriptAct_IntToString_uScriptAct_IntToString_224.Out;
-      if (test_0 == true) {
+      if (logic_uScriptAct_IntToString_uScriptAct_IntToString_224.Out == true) {
          Relay_In_225();
       }
    }
@@ -565,8 +539,7 @@ public partial class GameOver : uScriptLogic {
       //to Type System.String
       //pass Type System.String
       //to Type System.String
-      bool test_0 = logic_uScriptAct_Concatenate_uScriptAct_Concatenate_225.Out;
-      if (test_0 == true) {
+      if (logic_uScriptAct_Concatenate_uScriptAct_Concatenate_225.Out == true) {
          Relay_In_184();
       }
    }
@@ -579,8 +552,7 @@ public partial class GameOver : uScriptLogic {
       logic_uScriptCon_CompareInt_uScriptCon_CompareInt_227.In(logic_uScriptCon_CompareInt_A_227, logic_uScriptCon_CompareInt_B_227);
       //pass Type System.Int32
       //to Type System.Int32
-      bool test_0 = logic_uScriptCon_CompareInt_uScriptCon_CompareInt_227.GreaterThan;
-      if (test_0 == true) {
+      if (logic_uScriptCon_CompareInt_uScriptCon_CompareInt_227.GreaterThan == true) {
          Relay_In_224();
       }
    }
@@ -590,8 +562,7 @@ public partial class GameOver : uScriptLogic {
       local_231_System_Int32 = logic_uScriptAct_GetPreferenceKeyInt_Value_228;
       //pass Type System.Int32
       //to Type System.Int32
-      bool test_0 = logic_uScriptAct_GetPreferenceKeyInt_uScriptAct_GetPreferenceKeyInt_228.Out;
-      if (test_0 == true) {
+      if (logic_uScriptAct_GetPreferenceKeyInt_uScriptAct_GetPreferenceKeyInt_228.Out == true) {
          Relay_In_236();
       }
    }
@@ -601,8 +572,7 @@ public partial class GameOver : uScriptLogic {
       logic_uScriptAct_SetString_uScriptAct_SetString_230.In(logic_uScriptAct_SetString_Value_230, logic_uScriptAct_SetString_ToUpperCase_230, logic_uScriptAct_SetString_ToLowerCase_230, logic_uScriptAct_SetString_TrimWhitespace_230, out logic_uScriptAct_SetString_Target_230);
       property_text_Detox_ScriptEditor_Parameter_text_149 = logic_uScriptAct_SetString_Target_230;
       property_text_Detox_ScriptEditor_Parameter_text_149_Set_Refresh();
-      bool test_0 = logic_uScriptAct_SetString_uScriptAct_SetString_230.Out;
-      if (test_0 == true) {
+      if (logic_uScriptAct_SetString_uScriptAct_SetString_230.Out == true) {
          Relay_In_233();
       }
    }
@@ -627,8 +597,7 @@ public partial class GameOver : uScriptLogic {
       //to Type System.String
       //pass Type System.String
       //to Type System.String
-      bool test_0 = logic_uScriptAct_Concatenate_uScriptAct_Concatenate_234.Out;
-      if (test_0 == true) {
+      if (logic_uScriptAct_Concatenate_uScriptAct_Concatenate_234.Out == true) {
          Relay_In_230();
       }
    }
@@ -642,8 +611,7 @@ public partial class GameOver : uScriptLogic {
       logic_uScriptAct_SetSprite_uScriptAct_SetSprite_235.In(logic_uScriptAct_SetSprite_Value_235, out logic_uScriptAct_SetSprite_Target_235);
       property_sprite_Detox_ScriptEditor_Parameter_sprite_146 = logic_uScriptAct_SetSprite_Target_235;
       property_sprite_Detox_ScriptEditor_Parameter_sprite_146_Set_Refresh();
-      bool test_0 = logic_uScriptAct_SetSprite_uScriptAct_SetSprite_235.Out;
-      if (test_0 == true) {
+      if (logic_uScriptAct_SetSprite_uScriptAct_SetSprite_235.Out == true) {
          Relay_In_228();
       }
    }
@@ -656,8 +624,7 @@ public partial class GameOver : uScriptLogic {
       //to Type System.Int32
       //pass Type System.String
       //to Type System.String
-      bool test_0 = logic_uScriptAct_IntToString_uScriptAct_IntToString_236.Out;
-      if (test_0 == true) {
+      if (logic_uScriptAct_IntToString_uScriptAct_IntToString_236.Out == true) {
          Relay_In_234();
       }
    }
@@ -667,8 +634,7 @@ public partial class GameOver : uScriptLogic {
       logic_uScriptAct_SetString_uScriptAct_SetString_238.In(logic_uScriptAct_SetString_Value_238, logic_uScriptAct_SetString_ToUpperCase_238, logic_uScriptAct_SetString_ToLowerCase_238, logic_uScriptAct_SetString_TrimWhitespace_238, out logic_uScriptAct_SetString_Target_238);
       property_text_Detox_ScriptEditor_Parameter_text_149 = logic_uScriptAct_SetString_Target_238;
       property_text_Detox_ScriptEditor_Parameter_text_149_Set_Refresh();
-      bool test_0 = logic_uScriptAct_SetString_uScriptAct_SetString_238.Out;
-      if (test_0 == true) {
+      if (logic_uScriptAct_SetString_uScriptAct_SetString_238.Out == true) {
          Relay_In_240();
       }
    }
@@ -690,8 +656,7 @@ public partial class GameOver : uScriptLogic {
       logic_uScriptAct_SetSprite_uScriptAct_SetSprite_242.In(logic_uScriptAct_SetSprite_Value_242, out logic_uScriptAct_SetSprite_Target_242);
       property_sprite_Detox_ScriptEditor_Parameter_sprite_146 = logic_uScriptAct_SetSprite_Target_242;
       property_sprite_Detox_ScriptEditor_Parameter_sprite_146_Set_Refresh();
-      bool test_0 = logic_uScriptAct_SetSprite_uScriptAct_SetSprite_242.Out;
-      if (test_0 == true) {
+      if (logic_uScriptAct_SetSprite_uScriptAct_SetSprite_242.Out == true) {
          Relay_In_245();
       }
    }
@@ -708,8 +673,7 @@ public partial class GameOver : uScriptLogic {
       //to Type System.String
       //pass Type System.String
       //to Type System.String
-      bool test_0 = logic_uScriptAct_Concatenate_uScriptAct_Concatenate_244.Out;
-      if (test_0 == true) {
+      if (logic_uScriptAct_Concatenate_uScriptAct_Concatenate_244.Out == true) {
          Relay_In_238();
       }
    }
@@ -720,8 +684,7 @@ public partial class GameOver : uScriptLogic {
       local_246_System_Single = logic_uScriptAct_GetPreferenceKeyFloat_Value_245;
       //pass Type System.Single
       //to Type System.Single
-      bool test_0 = logic_uScriptAct_GetPreferenceKeyFloat_uScriptAct_GetPreferenceKeyFloat_245.Out;
-      if (test_0 == true) {
+      if (logic_uScriptAct_GetPreferenceKeyFloat_uScriptAct_GetPreferenceKeyFloat_245.Out == true) {
          Relay_In_247();
       }
    }
@@ -737,8 +700,7 @@ public partial class GameOver : uScriptLogic {
       //to Type System.Single
       //pass Type System.String
       //to Type System.String
-      bool test_0 = logic_uScriptAct_FloatToString_uScriptAct_FloatToString_247.Out;
-      if (test_0 == true) {
+      if (logic_uScriptAct_FloatToString_uScriptAct_FloatToString_247.Out == true) {
          Relay_In_244();
       }
    }

@@ -499,8 +499,7 @@ public partial class GameOver : uScriptLogic
         logic_uScriptCon_CompareInt_A_314 = property_TotalScore_Detox_ScriptEditor_Parameter_TotalScore_83_Get_Refresh();
         logic_uScriptCon_CompareInt_B_314 = Comment20;
         logic_uScriptCon_CompareInt_uScriptCon_CompareInt_314.In(logic_uScriptCon_CompareInt_A_314, logic_uScriptCon_CompareInt_B_314);
-        bool test_0 = logic_uScriptCon_CompareInt_uScriptCon_CompareInt_314.LessThanOrEqualTo;
-        if ( test_0 == true )
+        if ( logic_uScriptCon_CompareInt_uScriptCon_CompareInt_314.LessThanOrEqualTo == true )
         {
             Relay_In_312();
         }

@@ -14,9 +14,7 @@ public partial class GameOver : uScriptLogic
 		logic_uScriptAct_Delay_uScriptAct_Delay_320.Stop( logic_uScriptAct_Delay_Duration_320, logic_uScriptAct_Delay_SingleFrame_320);
 		logic_uScriptAct_Delay_DrivenDelay_320 = true;
 		{
-			bool test_0 = logic_uScriptAct_Delay_uScriptAct_Delay_320.AfterDelay;
-			
-			if ( test_0 == true )
+			if ( logic_uScriptAct_Delay_uScriptAct_Delay_320.AfterDelay == true )
 			{
 				Relay_SendSignal_67();
 			}
@@ -48,9 +46,7 @@ public partial class GameOver : uScriptLogic
 		{
 			// Only a result at or above B reports the first achievement. A lower result ends the
 			// chain here, so the second threshold is never checked.
-			bool test_0 = logic_uScriptCon_CompareInt_uScriptCon_CompareInt_321.GreaterThanOrEqualTo;
-			
-			if ( test_0 == true )
+			if ( logic_uScriptCon_CompareInt_uScriptCon_CompareInt_321.GreaterThanOrEqualTo == true )
 			{
 				Relay_reportAchievementFifty_322();
 			}
@@ -81,9 +77,7 @@ public partial class GameOver : uScriptLogic
 			logic_uScriptCon_CompareInt_uScriptCon_CompareInt_323.In(logic_uScriptCon_CompareInt_A_323, logic_uScriptCon_CompareInt_B_323);
 		}
 		{
-			bool test_0 = logic_uScriptCon_CompareInt_uScriptCon_CompareInt_323.GreaterThanOrEqualTo;
-			
-			if ( test_0 == true )
+			if ( logic_uScriptCon_CompareInt_uScriptCon_CompareInt_323.GreaterThanOrEqualTo == true )
 			{
 				Relay_reportAchievementHundred_324();
 			}

@@ -11,8 +11,7 @@ public partial class GameOver : uScriptLogic
         // Re-arming the driven flag keeps Relay_DrivenDelay_64 polling, so the continuation can
         // still fire on a later frame.
         logic_uScriptAct_Delay_DrivenDelay_64 = true;
-        bool test_0 = logic_uScriptAct_Delay_uScriptAct_Delay_64.AfterDelay;
-        if ( test_0 == true )
+        if ( logic_uScriptAct_Delay_uScriptAct_Delay_64.AfterDelay == true )
         {
             {
                 Relay_In_59();
@@ -40,8 +39,7 @@ public partial class GameOver : uScriptLogic
         // Node 320 is reached only when the signal node reports Out. If the send does not
         // complete, the chain stops here.
         logic_uScriptAct_SendSignal_uScriptAct_SendSignal_66.SendSignal( logic_uScriptAct_SendSignal_objectToSignal_66, logic_uScriptAct_SendSignal_signalName_66 );
-        bool test_0 = logic_uScriptAct_SendSignal_uScriptAct_SendSignal_66.Out;
-        if ( test_0 == true )
+        if ( logic_uScriptAct_SendSignal_uScriptAct_SendSignal_66.Out == true )
         {
             {
                 Relay_In_320();
@@ -114,8 +112,7 @@ public partial class GameOver : uScriptLogic
         // may already be true here and node 76 runs immediately.
         logic_uScriptAct_Delay_uScriptAct_Delay_71.In( logic_uScriptAct_Delay_Duration_71, logic_uScriptAct_Delay_SingleFrame_71 );
         logic_uScriptAct_Delay_DrivenDelay_71 = true;
-        bool test_0 = logic_uScriptAct_Delay_uScriptAct_Delay_71.AfterDelay;
-        if ( test_0 == true )
+        if ( logic_uScriptAct_Delay_uScriptAct_Delay_71.AfterDelay == true )
         {
             {
                 Relay_In_76();
@@ -128,8 +125,7 @@ public partial class GameOver : uScriptLogic
         // As with node 64, stopping still continues to node 76 if the wait had already elapsed.
         logic_uScriptAct_Delay_uScriptAct_Delay_71.Stop( logic_uScriptAct_Delay_Duration_71, logic_uScriptAct_Delay_SingleFrame_71 );
         logic_uScriptAct_Delay_DrivenDelay_71 = true;
-        bool test_0 = logic_uScriptAct_Delay_uScriptAct_Delay_71.AfterDelay;
-        if ( test_0 == true )
+        if ( logic_uScriptAct_Delay_uScriptAct_Delay_71.AfterDelay == true )
         {
             {
                 Relay_In_76();
@@ -158,8 +154,7 @@ public partial class GameOver : uScriptLogic
         // The refresh pushes the new string to the UI component. Setting the backing field alone
         // would not update the on-screen text.
         property_text_Detox_ScriptEditor_Parameter_text_73_Set_Refresh();
-        bool test_0 = logic_uScriptAct_SetString_uScriptAct_SetString_72.Out;
-        if ( test_0 == true )
+        if ( logic_uScriptAct_SetString_uScriptAct_SetString_72.Out == true )
         {
             {
                 // Node 81 is turned off before delay 71 starts. If that delay has zero length, the
@@ -230,8 +225,7 @@ public partial class GameOver : uScriptLogic
         // Delay 77 starts only once the node reports Out. The delay is counted from the start of
         // this animation, not from its end, because Relay_Finished_75 is empty.
         logic_uScriptAct_PlayAnimation_uScriptAct_PlayAnimation_75.In( logic_uScriptAct_PlayAnimation_Target_75, logic_uScriptAct_PlayAnimation_Animation_75, logic_uScriptAct_PlayAnimation_SpeedFactor_75, logic_uScriptAct_PlayAnimation_AnimWrapMode_75, logic_uScriptAct_PlayAnimation_StopOtherAnimations_75 );
-        bool test_0 = logic_uScriptAct_PlayAnimation_uScriptAct_PlayAnimation_75.Out;
-        if ( test_0 == true )
+        if ( logic_uScriptAct_PlayAnimation_uScriptAct_PlayAnimation_75.Out == true )
         {
             {
                 Relay_In_77();
@@ -243,8 +237,7 @@ public partial class GameOver : uScriptLogic
         // The key and value come from fields set elsewhere. Saving happens before any signal is
         // sent, so receivers of signals 79 and 80 can read the stored value.
         logic_uScriptAct_SetPreferenceKeyInt_uScriptAct_SetPreferenceKeyInt_76.In( logic_uScriptAct_SetPreferenceKeyInt_KeyName_76, logic_uScriptAct_SetPreferenceKeyInt_Value_76 );
-        bool test_0 = logic_uScriptAct_SetPreferenceKeyInt_uScriptAct_SetPreferenceKeyInt_76.Out;
-        if ( test_0 == true )
+        if ( logic_uScriptAct_SetPreferenceKeyInt_uScriptAct_SetPreferenceKeyInt_76.Out == true )
         {
             {
                 Relay_SendSignal_79();
@@ -258,8 +251,7 @@ public partial class GameOver : uScriptLogic
         // step. Node 72 runs first, so its follow-up chain starts before 78 is turned off.
         logic_uScriptAct_Delay_uScriptAct_Delay_77.In( logic_uScriptAct_Delay_Duration_77, logic_uScriptAct_Delay_SingleFrame_77 );
         logic_uScriptAct_Delay_DrivenDelay_77 = true;
-        bool test_0 = logic_uScriptAct_Delay_uScriptAct_Delay_77.AfterDelay;
-        if ( test_0 == true )
+        if ( logic_uScriptAct_Delay_uScriptAct_Delay_77.AfterDelay == true )
         {
             {
                 Relay_In_72();
@@ -272,8 +264,7 @@ public partial class GameOver : uScriptLogic
     {
         logic_uScriptAct_Delay_uScriptAct_Delay_77.Stop( logic_uScriptAct_Delay_Duration_77, logic_uScriptAct_Delay_SingleFrame_77 );
         logic_uScriptAct_Delay_DrivenDelay_77 = true;
-        bool test_0 = logic_uScriptAct_Delay_uScriptAct_Delay_77.AfterDelay;
-        if ( test_0 == true )
+        if ( logic_uScriptAct_Delay_uScriptAct_Delay_77.AfterDelay == true )
         {
             {
                 Relay_In_72();
@@ -298,8 +289,7 @@ public partial class GameOver : uScriptLogic
         // Signal 80 is sent only after 79 reports Out, so the two receivers are always signalled
         // in this order.
         logic_uScriptAct_SendSignal_uScriptAct_SendSignal_79.SendSignal( logic_uScriptAct_SendSignal_objectToSignal_79, logic_uScriptAct_SendSignal_signalName_79 );
-        bool test_0 = logic_uScriptAct_SendSignal_uScriptAct_SendSignal_79.Out;
-        if ( test_0 == true )
+        if ( logic_uScriptAct_SendSignal_uScriptAct_SendSignal_79.Out == true )
         {
             {
                 Relay_SendSignal_80();
@@ -351,8 +341,7 @@ public partial class GameOver : uScriptLogic
         // The result is written to the label before the Out check, the same way as in node 72.
         this.property_text_Detox_ScriptEditor_Parameter_text_82 = logic_uScriptAct_IntToString_Result_84;
         property_text_Detox_ScriptEditor_Parameter_text_82_Set_Refresh();
-        bool test_0 = logic_uScriptAct_IntToString_uScriptAct_IntToString_84.Out;
-        if ( test_0 == true )
+        if ( logic_uScriptAct_IntToString_uScriptAct_IntToString_84.Out == true )
         {
             {
                 // These three nodes start in this order only after conversion succeeds. If the
@@ -369,8 +358,7 @@ public partial class GameOver : uScriptLogic
         // When the wait ends, object 87 is hidden through node 86.
         logic_uScriptAct_Delay_uScriptAct_Delay_85.In( logic_uScriptAct_Delay_Duration_85, logic_uScriptAct_Delay_SingleFrame_85 );
         logic_uScriptAct_Delay_DrivenDelay_85 = true;
-        bool test_0 = logic_uScriptAct_Delay_uScriptAct_Delay_85.AfterDelay;
-        if ( test_0 == true )
+        if ( logic_uScriptAct_Delay_uScriptAct_Delay_85.AfterDelay == true )
         {
             {
                 Relay_TurnOff_86();
@@ -382,8 +370,7 @@ public partial class GameOver : uScriptLogic
     {
         logic_uScriptAct_Delay_uScriptAct_Delay_85.Stop( logic_uScriptAct_Delay_Duration_85, logic_uScriptAct_Delay_SingleFrame_85 );
         logic_uScriptAct_Delay_DrivenDelay_85 = true;
-        bool test_0 = logic_uScriptAct_Delay_uScriptAct_Delay_85.AfterDelay;
-        if ( test_0 == true )
+        if ( logic_uScriptAct_Delay_uScriptAct_Delay_85.AfterDelay == true )
         {
             {
                 Relay_TurnOff_86();
@@ -468,8 +455,7 @@ public partial class GameOver : uScriptLogic
     {
         // Node 75 starts as soon as this animation reports Out, so both animations can overlap.
         logic_uScriptAct_PlayAnimation_uScriptAct_PlayAnimation_89.In( logic_uScriptAct_PlayAnimation_Target_89, logic_uScriptAct_PlayAnimation_Animation_89, logic_uScriptAct_PlayAnimation_SpeedFactor_89, logic_uScriptAct_PlayAnimation_AnimWrapMode_89, logic_uScriptAct_PlayAnimation_StopOtherAnimations_89 );
-        bool test_0 = logic_uScriptAct_PlayAnimation_uScriptAct_PlayAnimation_89.Out;
-        if ( test_0 == true )
+        if ( logic_uScriptAct_PlayAnimation_uScriptAct_PlayAnimation_89.Out == true )
         {
             {
                 Relay_In_75();
@@ -530,8 +516,7 @@ public partial class GameOver : uScriptLogic
         // When the wait ends, the five end-screen objects held by node 93 are shown.
         logic_uScriptAct_Delay_uScriptAct_Delay_92.In( logic_uScriptAct_Delay_Duration_92, logic_uScriptAct_Delay_SingleFrame_92 );
         logic_uScriptAct_Delay_DrivenDelay_92 = true;
-        bool test_0 = logic_uScriptAct_Delay_uScriptAct_Delay_92.AfterDelay;
-        if ( test_0 == true )
+        if ( logic_uScriptAct_Delay_uScriptAct_Delay_92.AfterDelay == true )
         {
             {
                 Relay_TurnOn_93();
@@ -543,8 +528,7 @@ public partial class GameOver : uScriptLogic
     {
         logic_uScriptAct_Delay_uScriptAct_Delay_92.Stop( logic_uScriptAct_Delay_Duration_92, logic_uScriptAct_Delay_SingleFrame_92 );
         logic_uScriptAct_Delay_DrivenDelay_92 = true;
-        bool test_0 = logic_uScriptAct_Delay_uScriptAct_Delay_92.AfterDelay;
-        if ( test_0 == true )
+        if ( logic_uScriptAct_Delay_uScriptAct_Delay_92.AfterDelay == true )
         {
             {
                 Relay_TurnOn_93();
@@ -612,8 +596,7 @@ public partial class GameOver : uScriptLogic
         // Node 105 runs only when the toggle reports Out. The same is true of TurnOff and Toggle
         // below, so every operation on this group continues to 105.
         logic_uScriptAct_Toggle_uScriptAct_Toggle_93.TurnOn( logic_uScriptAct_Toggle_Target_93, logic_uScriptAct_Toggle_IgnoreChildren_93 );
-        bool test_0 = logic_uScriptAct_Toggle_uScriptAct_Toggle_93.Out;
-        if ( test_0 == true )
+        if ( logic_uScriptAct_Toggle_uScriptAct_Toggle_93.Out == true )
         {
             Relay_In_105();
         }
@@ -651,8 +634,7 @@ public partial class GameOver : uScriptLogic
         rpObjectsTologic_uScriptAct_Toggle_Target_93.Add( local_110_UnityEngine_GameObject );
         logic_uScriptAct_Toggle_Target_93 = rpObjectsTologic_uScriptAct_Toggle_Target_93.ToArray();
         logic_uScriptAct_Toggle_uScriptAct_Toggle_93.TurnOff( logic_uScriptAct_Toggle_Target_93, logic_uScriptAct_Toggle_IgnoreChildren_93 );
-        bool test_0 = logic_uScriptAct_Toggle_uScriptAct_Toggle_93.Out;
-        if ( test_0 == true )
+        if ( logic_uScriptAct_Toggle_uScriptAct_Toggle_93.Out == true )
         {
             Relay_In_105();
         }
@@ -690,8 +672,7 @@ public partial class GameOver : uScriptLogic
         rpObjectsTologic_uScriptAct_Toggle_Target_93.Add( local_110_UnityEngine_GameObject );
         logic_uScriptAct_Toggle_Target_93 = rpObjectsTologic_uScriptAct_Toggle_Target_93.ToArray();
         logic_uScriptAct_Toggle_uScriptAct_Toggle_93.Toggle( logic_uScriptAct_Toggle_Target_93, logic_uScriptAct_Toggle_IgnoreChildren_93 );
-        bool test_0 = logic_uScriptAct_Toggle_uScriptAct_Toggle_93.Out;
-        if ( test_0 == true )
+        if ( logic_uScriptAct_Toggle_uScriptAct_Toggle_93.Out == true )
         {
             Relay_In_105();
         }
