@@ -3,9 +3,9 @@ using System.Collections;
 
 public class Social : MonoBehaviour {
 
-	private int highScore;
-	private string h = string.Empty;
-	private string s = string.Empty;
+	private int score;
+	private string scoreText = string.Empty;
+	private string message = string.Empty;
 	
 	public Texture2D textureForPost;
 	
@@ -38,10 +38,10 @@ private IEnumerator PostTwitterScreenshot(){
 	tex.Apply();
 	
 	// Returns 0 when TotalScore was never saved, so the message then reports 0 points.
-	highScore = PlayerPrefs.GetInt("TotalScore");
-	h = highScore.ToString();
-	s = "I've just done " + h + " points in a row #TheNextArrow.";
-	AndroidSocialGate.StartShareIntent("Post on Twitter", s, tex, "twi");
+	score = PlayerPrefs.GetInt("TotalScore");
+	scoreText = score.ToString();
+	message = "I've just done " + scoreText + " points in a row #TheNextArrow.";
+	AndroidSocialGate.StartShareIntent("Post on Twitter", message, tex, "twi");
 	// Every press allocates a new screen-sized texture, which is released here.
 	Destroy(tex);
 	
@@ -57,10 +57,10 @@ private IEnumerator PostFBScreenshot(){
         tex.ReadPixels(new Rect(0f, 0f, width, height), 0, 0);
         tex.Apply();
 		
-	highScore = PlayerPrefs.GetInt("TotalScore");
-	h = highScore.ToString();
-	s = "I've just done " + h + " points in a row #TheNextArrow.";
-	AndroidSocialGate.StartShareIntent("Post on Twitter", s, tex, "facebook.katana");
+	score = PlayerPrefs.GetInt("TotalScore");
+	scoreText = score.ToString();
+	message = "I've just done " + scoreText + " points in a row #TheNextArrow.";
+	AndroidSocialGate.StartShareIntent("Post on Twitter", message, tex, "facebook.katana");
 	Destroy(tex);
 	
 }
