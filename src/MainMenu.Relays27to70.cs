@@ -9,7 +9,7 @@ using System.Linq;
             // Each call rebuilds the target array from the five object fields in a fixed order
             // (31, 32, 37, 30, 25). A change to any of those fields is picked up on the next
             // toggle, and nothing from an earlier call is kept.
-            List<UnityEngine.GameObject> toggleLocalVar37 = new List<UnityEngine.GameObject>();
+            List<UnityEngine.GameObject> logic_uScriptAct_Toggle_TempList_27 = new List<UnityEngine.GameObject>();
             // This comparison uses UnityEngine.Object equality, so a destroyed
             // object compares equal to null. The tracked copy is updated when the object changes,
             // and on every call while m_RegisteredForEvents is false.
@@ -19,28 +19,28 @@ using System.Linq;
             }
             // The object is added whether or not the tracking branch ran, and a null field still
             // becomes a null entry in the array.
-            toggleLocalVar37.Add(local_31_UnityEngine_GameObject);
+            logic_uScriptAct_Toggle_TempList_27.Add(local_31_UnityEngine_GameObject);
             if (this.local_32_UnityEngine_GameObject_previous != local_32_UnityEngine_GameObject || this.m_RegisteredForEvents == false)
             {
                 this.local_32_UnityEngine_GameObject_previous = local_32_UnityEngine_GameObject;
             }
-            toggleLocalVar37.Add(local_32_UnityEngine_GameObject);
+            logic_uScriptAct_Toggle_TempList_27.Add(local_32_UnityEngine_GameObject);
             if (this.local_37_UnityEngine_GameObject_previous != local_37_UnityEngine_GameObject || this.m_RegisteredForEvents == false)
             {
                 this.local_37_UnityEngine_GameObject_previous = local_37_UnityEngine_GameObject;
             }
-            toggleLocalVar37.Add(local_37_UnityEngine_GameObject);
+            logic_uScriptAct_Toggle_TempList_27.Add(local_37_UnityEngine_GameObject);
             if (this.local_30_UnityEngine_GameObject_previous != local_30_UnityEngine_GameObject || this.m_RegisteredForEvents == false)
             {
                 this.local_30_UnityEngine_GameObject_previous = local_30_UnityEngine_GameObject;
             }
-            toggleLocalVar37.Add(local_30_UnityEngine_GameObject);
+            logic_uScriptAct_Toggle_TempList_27.Add(local_30_UnityEngine_GameObject);
             if (this.local_25_UnityEngine_GameObject_previous != local_25_UnityEngine_GameObject || this.m_RegisteredForEvents == false)
             {
                 this.local_25_UnityEngine_GameObject_previous = local_25_UnityEngine_GameObject;
             }
-            toggleLocalVar37.Add(local_25_UnityEngine_GameObject);
-            this.logic_uScriptAct_Toggle_Target_27 = toggleLocalVar37.ToArray();
+            logic_uScriptAct_Toggle_TempList_27.Add(local_25_UnityEngine_GameObject);
+            this.logic_uScriptAct_Toggle_Target_27 = logic_uScriptAct_Toggle_TempList_27.ToArray();
             // Toggle flips each target's current state rather than forcing one state, so calling
             // this twice in a row restores the original state.
             this.logic_uScriptAct_Toggle_uScriptAct_Toggle_27.Toggle( logic_uScriptAct_Toggle_Target_27, logic_uScriptAct_Toggle_IgnoreChildren_27 );
@@ -166,18 +166,18 @@ using System.Linq;
         {
             // Group 39 is made of local_40 and local_41 in that order. TurnOn, TurnOff and Toggle
             // all rebuild the same pair.
-            List<UnityEngine.GameObject> toggleLocalVar49 = new List<UnityEngine.GameObject>();
+            List<UnityEngine.GameObject> logic_uScriptAct_Toggle_TempList_39 = new List<UnityEngine.GameObject>();
             if (this.local_40_UnityEngine_GameObject_previous != local_40_UnityEngine_GameObject || this.m_RegisteredForEvents == false)
             {
                 this.local_40_UnityEngine_GameObject_previous = local_40_UnityEngine_GameObject;
             }
-            toggleLocalVar49.Add(local_40_UnityEngine_GameObject);
+            logic_uScriptAct_Toggle_TempList_39.Add(local_40_UnityEngine_GameObject);
             if (this.local_41_UnityEngine_GameObject_previous != local_41_UnityEngine_GameObject || this.m_RegisteredForEvents == false)
             {
                 this.local_41_UnityEngine_GameObject_previous = local_41_UnityEngine_GameObject;
             }
-            toggleLocalVar49.Add(local_41_UnityEngine_GameObject);
-            this.logic_uScriptAct_Toggle_Target_39 = toggleLocalVar49.ToArray();
+            logic_uScriptAct_Toggle_TempList_39.Add(local_41_UnityEngine_GameObject);
+            this.logic_uScriptAct_Toggle_Target_39 = logic_uScriptAct_Toggle_TempList_39.ToArray();
             // No relay is run after the group is switched on here. Finishing animation 33 or 42 is
             // what switches it back off.
             this.logic_uScriptAct_Toggle_uScriptAct_Toggle_39.TurnOn( logic_uScriptAct_Toggle_Target_39, logic_uScriptAct_Toggle_IgnoreChildren_39 );
@@ -185,35 +185,35 @@ using System.Linq;
 
         private void Relay_TurnOff_39 ()
         {
-            List<UnityEngine.GameObject> toggleLocalVar49 = new List<UnityEngine.GameObject>();
+            List<UnityEngine.GameObject> logic_uScriptAct_Toggle_TempList_39 = new List<UnityEngine.GameObject>();
             if (this.local_40_UnityEngine_GameObject_previous != local_40_UnityEngine_GameObject || this.m_RegisteredForEvents == false)
             {
                 this.local_40_UnityEngine_GameObject_previous = local_40_UnityEngine_GameObject;
             }
-            toggleLocalVar49.Add(local_40_UnityEngine_GameObject);
+            logic_uScriptAct_Toggle_TempList_39.Add(local_40_UnityEngine_GameObject);
             if (this.local_41_UnityEngine_GameObject_previous != local_41_UnityEngine_GameObject || this.m_RegisteredForEvents == false)
             {
                 this.local_41_UnityEngine_GameObject_previous = local_41_UnityEngine_GameObject;
             }
-            toggleLocalVar49.Add(local_41_UnityEngine_GameObject);
-            this.logic_uScriptAct_Toggle_Target_39 = toggleLocalVar49.ToArray();
+            logic_uScriptAct_Toggle_TempList_39.Add(local_41_UnityEngine_GameObject);
+            this.logic_uScriptAct_Toggle_Target_39 = logic_uScriptAct_Toggle_TempList_39.ToArray();
             this.logic_uScriptAct_Toggle_uScriptAct_Toggle_39.TurnOff( logic_uScriptAct_Toggle_Target_39, logic_uScriptAct_Toggle_IgnoreChildren_39 );
         }
 
         private void Relay_Toggle_39 ()
         {
-            List<UnityEngine.GameObject> toggleLocalVar49 = new List<UnityEngine.GameObject>();
+            List<UnityEngine.GameObject> logic_uScriptAct_Toggle_TempList_39 = new List<UnityEngine.GameObject>();
             if (this.local_40_UnityEngine_GameObject_previous != local_40_UnityEngine_GameObject || this.m_RegisteredForEvents == false)
             {
                 this.local_40_UnityEngine_GameObject_previous = local_40_UnityEngine_GameObject;
             }
-            toggleLocalVar49.Add(local_40_UnityEngine_GameObject);
+            logic_uScriptAct_Toggle_TempList_39.Add(local_40_UnityEngine_GameObject);
             if (this.local_41_UnityEngine_GameObject_previous != local_41_UnityEngine_GameObject || this.m_RegisteredForEvents == false)
             {
                 this.local_41_UnityEngine_GameObject_previous = local_41_UnityEngine_GameObject;
             }
-            toggleLocalVar49.Add(local_41_UnityEngine_GameObject);
-            this.logic_uScriptAct_Toggle_Target_39 = toggleLocalVar49.ToArray();
+            logic_uScriptAct_Toggle_TempList_39.Add(local_41_UnityEngine_GameObject);
+            this.logic_uScriptAct_Toggle_Target_39 = logic_uScriptAct_Toggle_TempList_39.ToArray();
             this.logic_uScriptAct_Toggle_uScriptAct_Toggle_39.Toggle( logic_uScriptAct_Toggle_Target_39, logic_uScriptAct_Toggle_IgnoreChildren_39 );
         }
 
@@ -287,37 +287,37 @@ using System.Linq;
         {
             // Group 45 holds only local_43. Its OnOut relay leads on to 110, but this method does
             // not call it.
-            List<UnityEngine.GameObject> toggleLocalVar43 = new List<UnityEngine.GameObject>();
+            List<UnityEngine.GameObject> logic_uScriptAct_Toggle_TempList_45 = new List<UnityEngine.GameObject>();
             if (this.local_43_UnityEngine_GameObject_previous != local_43_UnityEngine_GameObject || this.m_RegisteredForEvents == false)
             {
                 this.local_43_UnityEngine_GameObject_previous = local_43_UnityEngine_GameObject;
             }
-            toggleLocalVar43.Add(local_43_UnityEngine_GameObject);
-            this.logic_uScriptAct_Toggle_Target_45 = toggleLocalVar43.ToArray();
+            logic_uScriptAct_Toggle_TempList_45.Add(local_43_UnityEngine_GameObject);
+            this.logic_uScriptAct_Toggle_Target_45 = logic_uScriptAct_Toggle_TempList_45.ToArray();
             this.logic_uScriptAct_Toggle_uScriptAct_Toggle_45.TurnOn( logic_uScriptAct_Toggle_Target_45, logic_uScriptAct_Toggle_IgnoreChildren_45 );
         }
 
         private void Relay_TurnOff_45 ()
         {
-            List<UnityEngine.GameObject> toggleLocalVar43 = new List<UnityEngine.GameObject>();
+            List<UnityEngine.GameObject> logic_uScriptAct_Toggle_TempList_45 = new List<UnityEngine.GameObject>();
             if (this.local_43_UnityEngine_GameObject_previous != local_43_UnityEngine_GameObject || this.m_RegisteredForEvents == false)
             {
                 this.local_43_UnityEngine_GameObject_previous = local_43_UnityEngine_GameObject;
             }
-            toggleLocalVar43.Add(local_43_UnityEngine_GameObject);
-            this.logic_uScriptAct_Toggle_Target_45 = toggleLocalVar43.ToArray();
+            logic_uScriptAct_Toggle_TempList_45.Add(local_43_UnityEngine_GameObject);
+            this.logic_uScriptAct_Toggle_Target_45 = logic_uScriptAct_Toggle_TempList_45.ToArray();
             this.logic_uScriptAct_Toggle_uScriptAct_Toggle_45.TurnOff( logic_uScriptAct_Toggle_Target_45, logic_uScriptAct_Toggle_IgnoreChildren_45 );
         }
 
         private void Relay_Toggle_45 ()
         {
-            List<UnityEngine.GameObject> toggleLocalVar43 = new List<UnityEngine.GameObject>();
+            List<UnityEngine.GameObject> logic_uScriptAct_Toggle_TempList_45 = new List<UnityEngine.GameObject>();
             if (this.local_43_UnityEngine_GameObject_previous != local_43_UnityEngine_GameObject || this.m_RegisteredForEvents == false)
             {
                 this.local_43_UnityEngine_GameObject_previous = local_43_UnityEngine_GameObject;
             }
-            toggleLocalVar43.Add(local_43_UnityEngine_GameObject);
-            this.logic_uScriptAct_Toggle_Target_45 = toggleLocalVar43.ToArray();
+            logic_uScriptAct_Toggle_TempList_45.Add(local_43_UnityEngine_GameObject);
+            this.logic_uScriptAct_Toggle_Target_45 = logic_uScriptAct_Toggle_TempList_45.ToArray();
             this.logic_uScriptAct_Toggle_uScriptAct_Toggle_45.Toggle( logic_uScriptAct_Toggle_Target_45, logic_uScriptAct_Toggle_IgnoreChildren_45 );
         }
 
@@ -335,15 +335,15 @@ using System.Linq;
 
         private void Relay_TurnOn_46 ()
         {
-            List<UnityEngine.GameObject> toggleLocalVar47 = new List<UnityEngine.GameObject>();
+            List<UnityEngine.GameObject> logic_uScriptAct_Toggle_TempList_46 = new List<UnityEngine.GameObject>();
             if (this.local_47_UnityEngine_GameObject_previous != local_47_UnityEngine_GameObject || this.m_RegisteredForEvents == false)
             {
                 this.local_47_UnityEngine_GameObject_previous = local_47_UnityEngine_GameObject;
             }
-            toggleLocalVar47.Add(local_47_UnityEngine_GameObject);
+            logic_uScriptAct_Toggle_TempList_46.Add(local_47_UnityEngine_GameObject);
             // Each of TurnOn, TurnOff and Toggle on group 46 continues into animation 33. The
             // panel animation therefore plays whichever state the group ends up in.
-            this.logic_uScriptAct_Toggle_Target_46 = toggleLocalVar47.ToArray();
+            this.logic_uScriptAct_Toggle_Target_46 = logic_uScriptAct_Toggle_TempList_46.ToArray();
             this.logic_uScriptAct_Toggle_uScriptAct_Toggle_46.TurnOn( logic_uScriptAct_Toggle_Target_46, logic_uScriptAct_Toggle_IgnoreChildren_46 );
             if ( this.logic_uScriptAct_Toggle_uScriptAct_Toggle_46.Out )
             {
@@ -353,13 +353,13 @@ using System.Linq;
 
         private void Relay_TurnOff_46 ()
         {
-            List<UnityEngine.GameObject> toggleLocalVar47 = new List<UnityEngine.GameObject>();
+            List<UnityEngine.GameObject> logic_uScriptAct_Toggle_TempList_46 = new List<UnityEngine.GameObject>();
             if (this.local_47_UnityEngine_GameObject_previous != local_47_UnityEngine_GameObject || this.m_RegisteredForEvents == false)
             {
                 this.local_47_UnityEngine_GameObject_previous = local_47_UnityEngine_GameObject;
             }
-            toggleLocalVar47.Add(local_47_UnityEngine_GameObject);
-            this.logic_uScriptAct_Toggle_Target_46 = toggleLocalVar47.ToArray();
+            logic_uScriptAct_Toggle_TempList_46.Add(local_47_UnityEngine_GameObject);
+            this.logic_uScriptAct_Toggle_Target_46 = logic_uScriptAct_Toggle_TempList_46.ToArray();
             this.logic_uScriptAct_Toggle_uScriptAct_Toggle_46.TurnOff( logic_uScriptAct_Toggle_Target_46, logic_uScriptAct_Toggle_IgnoreChildren_46 );
             if ( this.logic_uScriptAct_Toggle_uScriptAct_Toggle_46.Out )
             {
@@ -369,13 +369,13 @@ using System.Linq;
 
         private void Relay_Toggle_46 ()
         {
-            List<UnityEngine.GameObject> toggleLocalVar47 = new List<UnityEngine.GameObject>();
+            List<UnityEngine.GameObject> logic_uScriptAct_Toggle_TempList_46 = new List<UnityEngine.GameObject>();
             if (this.local_47_UnityEngine_GameObject_previous != local_47_UnityEngine_GameObject || this.m_RegisteredForEvents == false)
             {
                 this.local_47_UnityEngine_GameObject_previous = local_47_UnityEngine_GameObject;
             }
-            toggleLocalVar47.Add(local_47_UnityEngine_GameObject);
-            this.logic_uScriptAct_Toggle_Target_46 = toggleLocalVar47.ToArray();
+            logic_uScriptAct_Toggle_TempList_46.Add(local_47_UnityEngine_GameObject);
+            this.logic_uScriptAct_Toggle_Target_46 = logic_uScriptAct_Toggle_TempList_46.ToArray();
             this.logic_uScriptAct_Toggle_uScriptAct_Toggle_46.Toggle( logic_uScriptAct_Toggle_Target_46, logic_uScriptAct_Toggle_IgnoreChildren_46 );
             if ( this.logic_uScriptAct_Toggle_uScriptAct_Toggle_46.Out )
             {
@@ -680,52 +680,52 @@ using System.Linq;
         {
             // Group 69 is made of local_82 and local_81 in that order. A matching signal at 67
             // only ever turns it off.
-            List<UnityEngine.GameObject> toggleLocalVar79 = new List<UnityEngine.GameObject>();
+            List<UnityEngine.GameObject> logic_uScriptAct_Toggle_TempList_69 = new List<UnityEngine.GameObject>();
             if (this.local_82_UnityEngine_GameObject_previous != local_82_UnityEngine_GameObject || this.m_RegisteredForEvents == false)
             {
                 this.local_82_UnityEngine_GameObject_previous = local_82_UnityEngine_GameObject;
             }
-            toggleLocalVar79.Add(local_82_UnityEngine_GameObject);
+            logic_uScriptAct_Toggle_TempList_69.Add(local_82_UnityEngine_GameObject);
             if (this.local_81_UnityEngine_GameObject_previous != local_81_UnityEngine_GameObject || this.m_RegisteredForEvents == false)
             {
                 this.local_81_UnityEngine_GameObject_previous = local_81_UnityEngine_GameObject;
             }
-            toggleLocalVar79.Add(local_81_UnityEngine_GameObject);
-            this.logic_uScriptAct_Toggle_Target_69 = toggleLocalVar79.ToArray();
+            logic_uScriptAct_Toggle_TempList_69.Add(local_81_UnityEngine_GameObject);
+            this.logic_uScriptAct_Toggle_Target_69 = logic_uScriptAct_Toggle_TempList_69.ToArray();
             this.logic_uScriptAct_Toggle_uScriptAct_Toggle_69.TurnOn( logic_uScriptAct_Toggle_Target_69, logic_uScriptAct_Toggle_IgnoreChildren_69 );
         }
 
         private void Relay_TurnOff_69 ()
         {
-            List<UnityEngine.GameObject> toggleLocalVar79 = new List<UnityEngine.GameObject>();
+            List<UnityEngine.GameObject> logic_uScriptAct_Toggle_TempList_69 = new List<UnityEngine.GameObject>();
             if (this.local_82_UnityEngine_GameObject_previous != local_82_UnityEngine_GameObject || this.m_RegisteredForEvents == false)
             {
                 this.local_82_UnityEngine_GameObject_previous = local_82_UnityEngine_GameObject;
             }
-            toggleLocalVar79.Add(local_82_UnityEngine_GameObject);
+            logic_uScriptAct_Toggle_TempList_69.Add(local_82_UnityEngine_GameObject);
             if (this.local_81_UnityEngine_GameObject_previous != local_81_UnityEngine_GameObject || this.m_RegisteredForEvents == false)
             {
                 this.local_81_UnityEngine_GameObject_previous = local_81_UnityEngine_GameObject;
             }
-            toggleLocalVar79.Add(local_81_UnityEngine_GameObject);
-            this.logic_uScriptAct_Toggle_Target_69 = toggleLocalVar79.ToArray();
+            logic_uScriptAct_Toggle_TempList_69.Add(local_81_UnityEngine_GameObject);
+            this.logic_uScriptAct_Toggle_Target_69 = logic_uScriptAct_Toggle_TempList_69.ToArray();
             this.logic_uScriptAct_Toggle_uScriptAct_Toggle_69.TurnOff( logic_uScriptAct_Toggle_Target_69, logic_uScriptAct_Toggle_IgnoreChildren_69 );
         }
 
         private void Relay_Toggle_69 ()
         {
-            List<UnityEngine.GameObject> toggleLocalVar79 = new List<UnityEngine.GameObject>();
+            List<UnityEngine.GameObject> logic_uScriptAct_Toggle_TempList_69 = new List<UnityEngine.GameObject>();
             if (this.local_82_UnityEngine_GameObject_previous != local_82_UnityEngine_GameObject || this.m_RegisteredForEvents == false)
             {
                 this.local_82_UnityEngine_GameObject_previous = local_82_UnityEngine_GameObject;
             }
-            toggleLocalVar79.Add(local_82_UnityEngine_GameObject);
+            logic_uScriptAct_Toggle_TempList_69.Add(local_82_UnityEngine_GameObject);
             if (this.local_81_UnityEngine_GameObject_previous != local_81_UnityEngine_GameObject || this.m_RegisteredForEvents == false)
             {
                 this.local_81_UnityEngine_GameObject_previous = local_81_UnityEngine_GameObject;
             }
-            toggleLocalVar79.Add(local_81_UnityEngine_GameObject);
-            this.logic_uScriptAct_Toggle_Target_69 = toggleLocalVar79.ToArray();
+            logic_uScriptAct_Toggle_TempList_69.Add(local_81_UnityEngine_GameObject);
+            this.logic_uScriptAct_Toggle_Target_69 = logic_uScriptAct_Toggle_TempList_69.ToArray();
             this.logic_uScriptAct_Toggle_uScriptAct_Toggle_69.Toggle( logic_uScriptAct_Toggle_Target_69, logic_uScriptAct_Toggle_IgnoreChildren_69 );
         }
 
