@@ -511,7 +511,7 @@ public partial class GameOver : uScriptLogic
     {
 
         System.Collections.Generic.List<UnityEngine.GameObject> listT1_0 = new System.Collections.Generic.List<UnityEngine.GameObject>();
-        listT1_0.AddRange((System.Collections.Generic.IEnumerable<UnityEngine.GameObject>)Style1);
+        listT1_0.AddRange(Style1);
 
 
         logic_uScriptAct_ForEachListGameObject_GameObjectList_2 = listT1_0.ToArray();
@@ -550,7 +550,7 @@ public partial class GameOver : uScriptLogic
         // mid-sweep change what the iterator sees on its next step; the position itself is kept
         // inside the ForEach node, not in this list.
         System.Collections.Generic.List<UnityEngine.GameObject> listT1_0 = new System.Collections.Generic.List<UnityEngine.GameObject>();
-        listT1_0.AddRange((System.Collections.Generic.IEnumerable<UnityEngine.GameObject>)Style1);
+        listT1_0.AddRange(Style1);
 
 
         logic_uScriptAct_ForEachListGameObject_GameObjectList_2 = listT1_0.ToArray();
@@ -690,7 +690,7 @@ public partial class GameOver : uScriptLogic
     {
 
         System.Collections.Generic.List<UnityEngine.GameObject> listT1_0 = new System.Collections.Generic.List<UnityEngine.GameObject>();
-        listT1_0.AddRange((System.Collections.Generic.IEnumerable<UnityEngine.GameObject>)Style1);
+        listT1_0.AddRange(Style1);
 
 
         logic_uScriptAct_ForEachListGameObject_GameObjectList_12 = listT1_0.ToArray();
@@ -724,7 +724,7 @@ public partial class GameOver : uScriptLogic
         // Rebuilt from Style1 on each step, like the first sweep; both sweeps walk the same tiles
         // in the same order.
         System.Collections.Generic.List<UnityEngine.GameObject> listT1_0 = new System.Collections.Generic.List<UnityEngine.GameObject>();
-        listT1_0.AddRange((System.Collections.Generic.IEnumerable<UnityEngine.GameObject>)Style1);
+        listT1_0.AddRange(Style1);
 
 
         logic_uScriptAct_ForEachListGameObject_GameObjectList_12 = listT1_0.ToArray();
