@@ -92,9 +92,8 @@ public partial class GameOver : uScriptLogic
             property_SquareStatus_Detox_ScriptEditor_Parameter_SquareStatus_32 = logic_uScriptAct_SetInt_Target_25;
             // The property is assigned before the refresh call, so the refresh sees the new value.
             property_SquareStatus_Detox_ScriptEditor_Parameter_SquareStatus_32_Set_Refresh();
-            bool logic_uScriptAct_SetInt_Out_25 = logic_uScriptAct_SetInt_uScriptAct_SetInt_25.Out;
             {
-                if (logic_uScriptAct_SetInt_Out_25 == true)
+                if (logic_uScriptAct_SetInt_uScriptAct_SetInt_25.Out == true)
                 {
                     Relay_In_29();
                 }
@@ -114,9 +113,8 @@ public partial class GameOver : uScriptLogic
             // The flag marks this wait as pending, so Relay_DrivenDelay_27 can finish it on later
             // calls. Reading AfterDelay right away only covers a wait that is already over.
             logic_uScriptAct_Delay_DrivenDelay_27 = true;
-            bool logic_uScriptAct_Delay_AfterDelay_27 = logic_uScriptAct_Delay_uScriptAct_Delay_27.AfterDelay;
             {
-                if (logic_uScriptAct_Delay_AfterDelay_27 == true)
+                if (logic_uScriptAct_Delay_uScriptAct_Delay_27.AfterDelay == true)
                 {
                     Relay_In_30();
                 }
@@ -133,9 +131,8 @@ public partial class GameOver : uScriptLogic
             logic_uScriptAct_Delay_Duration_27 = TileSwitchDelay;
             logic_uScriptAct_Delay_uScriptAct_Delay_27.Stop(logic_uScriptAct_Delay_Duration_27, logic_uScriptAct_Delay_SingleFrame_27);
             logic_uScriptAct_Delay_DrivenDelay_27 = true;
-            bool logic_uScriptAct_Delay_AfterDelay_27 = logic_uScriptAct_Delay_uScriptAct_Delay_27.AfterDelay;
             {
-                if (logic_uScriptAct_Delay_AfterDelay_27 == true)
+                if (logic_uScriptAct_Delay_uScriptAct_Delay_27.AfterDelay == true)
                 {
                     Relay_In_30();
                 }
@@ -167,9 +164,8 @@ public partial class GameOver : uScriptLogic
             logic_uScriptAct_SetInt_uScriptAct_SetInt_28.In(logic_uScriptAct_SetInt_Value_28, out logic_uScriptAct_SetInt_Target_28);
             property_HighlightStatus_Detox_ScriptEditor_Parameter_HighlightStatus_26 = logic_uScriptAct_SetInt_Target_28;
             property_HighlightStatus_Detox_ScriptEditor_Parameter_HighlightStatus_26_Set_Refresh();
-            bool logic_uScriptAct_SetInt_Out_28 = logic_uScriptAct_SetInt_uScriptAct_SetInt_28.Out;
             {
-                if (logic_uScriptAct_SetInt_Out_28 == true)
+                if (logic_uScriptAct_SetInt_uScriptAct_SetInt_28.Out == true)
                 {
                     Relay_In_27();
                 }
@@ -185,9 +181,8 @@ public partial class GameOver : uScriptLogic
             logic_uScriptAct_SetInt_uScriptAct_SetInt_29.In(logic_uScriptAct_SetInt_Value_29, out logic_uScriptAct_SetInt_Target_29);
             property_HighlightStatus_Detox_ScriptEditor_Parameter_HighlightStatus_21 = logic_uScriptAct_SetInt_Target_29;
             property_HighlightStatus_Detox_ScriptEditor_Parameter_HighlightStatus_21_Set_Refresh();
-            bool logic_uScriptAct_SetInt_Out_29 = logic_uScriptAct_SetInt_uScriptAct_SetInt_29.Out;
             {
-                if (logic_uScriptAct_SetInt_Out_29 == true)
+                if (logic_uScriptAct_SetInt_uScriptAct_SetInt_29.Out == true)
                 {
                     Relay_In_33();
                 }
@@ -273,9 +268,8 @@ public partial class GameOver : uScriptLogic
             logic_uScriptAct_Delay_Duration_33 = TileSwitchDelay;
             logic_uScriptAct_Delay_uScriptAct_Delay_33.In(logic_uScriptAct_Delay_Duration_33, logic_uScriptAct_Delay_SingleFrame_33);
             logic_uScriptAct_Delay_DrivenDelay_33 = true;
-            bool logic_uScriptAct_Delay_AfterDelay_33 = logic_uScriptAct_Delay_uScriptAct_Delay_33.AfterDelay;
             {
-                if (logic_uScriptAct_Delay_AfterDelay_33 == true)
+                if (logic_uScriptAct_Delay_uScriptAct_Delay_33.AfterDelay == true)
                 {
                     Relay_In_22();
                 }
@@ -288,9 +282,8 @@ public partial class GameOver : uScriptLogic
             logic_uScriptAct_Delay_Duration_33 = TileSwitchDelay;
             logic_uScriptAct_Delay_uScriptAct_Delay_33.Stop(logic_uScriptAct_Delay_Duration_33, logic_uScriptAct_Delay_SingleFrame_33);
             logic_uScriptAct_Delay_DrivenDelay_33 = true;
-            bool logic_uScriptAct_Delay_AfterDelay_33 = logic_uScriptAct_Delay_uScriptAct_Delay_33.AfterDelay;
             {
-                if (logic_uScriptAct_Delay_AfterDelay_33 == true)
+                if (logic_uScriptAct_Delay_uScriptAct_Delay_33.AfterDelay == true)
                 {
                     Relay_In_22();
                 }
@@ -316,9 +309,8 @@ public partial class GameOver : uScriptLogic
             logic_uScriptAct_SetInt_uScriptAct_SetInt_35.In(logic_uScriptAct_SetInt_Value_35, out logic_uScriptAct_SetInt_Target_35);
             property_SquareStatus_Detox_ScriptEditor_Parameter_SquareStatus_34 = logic_uScriptAct_SetInt_Target_35;
             property_SquareStatus_Detox_ScriptEditor_Parameter_SquareStatus_34_Set_Refresh();
-            bool logic_uScriptAct_SetInt_Out_35 = logic_uScriptAct_SetInt_uScriptAct_SetInt_35.Out;
             {
-                if (logic_uScriptAct_SetInt_Out_35 == true)
+                if (logic_uScriptAct_SetInt_uScriptAct_SetInt_35.Out == true)
                 {
                     Relay_In_28();
                 }
@@ -373,9 +365,8 @@ public partial class GameOver : uScriptLogic
             logic_uScriptAct_Delay_Duration_37 = TileSwitchDelay;
             logic_uScriptAct_Delay_uScriptAct_Delay_37.In(logic_uScriptAct_Delay_Duration_37, logic_uScriptAct_Delay_SingleFrame_37);
             logic_uScriptAct_Delay_DrivenDelay_37 = true;
-            bool logic_uScriptAct_Delay_AfterDelay_37 = logic_uScriptAct_Delay_uScriptAct_Delay_37.AfterDelay;
             {
-                if (logic_uScriptAct_Delay_AfterDelay_37 == true)
+                if (logic_uScriptAct_Delay_uScriptAct_Delay_37.AfterDelay == true)
                 {
                     Relay_In_39();
                 }
@@ -388,9 +379,8 @@ public partial class GameOver : uScriptLogic
             logic_uScriptAct_Delay_Duration_37 = TileSwitchDelay;
             logic_uScriptAct_Delay_uScriptAct_Delay_37.Stop(logic_uScriptAct_Delay_Duration_37, logic_uScriptAct_Delay_SingleFrame_37);
             logic_uScriptAct_Delay_DrivenDelay_37 = true;
-            bool logic_uScriptAct_Delay_AfterDelay_37 = logic_uScriptAct_Delay_uScriptAct_Delay_37.AfterDelay;
             {
-                if (logic_uScriptAct_Delay_AfterDelay_37 == true)
+                if (logic_uScriptAct_Delay_uScriptAct_Delay_37.AfterDelay == true)
                 {
                     Relay_In_39();
                 }
@@ -416,9 +406,8 @@ public partial class GameOver : uScriptLogic
             logic_uScriptAct_SetInt_uScriptAct_SetInt_38.In(logic_uScriptAct_SetInt_Value_38, out logic_uScriptAct_SetInt_Target_38);
             property_SquareStatus_Detox_ScriptEditor_Parameter_SquareStatus_41 = logic_uScriptAct_SetInt_Target_38;
             property_SquareStatus_Detox_ScriptEditor_Parameter_SquareStatus_41_Set_Refresh();
-            bool logic_uScriptAct_SetInt_Out_38 = logic_uScriptAct_SetInt_uScriptAct_SetInt_38.Out;
             {
-                if (logic_uScriptAct_SetInt_Out_38 == true)
+                if (logic_uScriptAct_SetInt_uScriptAct_SetInt_38.Out == true)
                 {
                     Relay_In_45();
                 }
@@ -560,9 +549,8 @@ public partial class GameOver : uScriptLogic
             logic_uScriptAct_SetInt_uScriptAct_SetInt_45.In(logic_uScriptAct_SetInt_Value_45, out logic_uScriptAct_SetInt_Target_45);
             property_HighlightStatus_Detox_ScriptEditor_Parameter_HighlightStatus_51 = logic_uScriptAct_SetInt_Target_45;
             property_HighlightStatus_Detox_ScriptEditor_Parameter_HighlightStatus_51_Set_Refresh();
-            bool logic_uScriptAct_SetInt_Out_45 = logic_uScriptAct_SetInt_uScriptAct_SetInt_45.Out;
             {
-                if (logic_uScriptAct_SetInt_Out_45 == true)
+                if (logic_uScriptAct_SetInt_uScriptAct_SetInt_45.Out == true)
                 {
                     Relay_In_37();
                 }
@@ -608,9 +596,8 @@ public partial class GameOver : uScriptLogic
             logic_uScriptAct_SetInt_uScriptAct_SetInt_47.In(logic_uScriptAct_SetInt_Value_47, out logic_uScriptAct_SetInt_Target_47);
             property_HighlightStatus_Detox_ScriptEditor_Parameter_HighlightStatus_44 = logic_uScriptAct_SetInt_Target_47;
             property_HighlightStatus_Detox_ScriptEditor_Parameter_HighlightStatus_44_Set_Refresh();
-            bool logic_uScriptAct_SetInt_Out_47 = logic_uScriptAct_SetInt_uScriptAct_SetInt_47.Out;
             {
-                if (logic_uScriptAct_SetInt_Out_47 == true)
+                if (logic_uScriptAct_SetInt_uScriptAct_SetInt_47.Out == true)
                 {
                     Relay_In_49();
                 }
@@ -627,9 +614,8 @@ public partial class GameOver : uScriptLogic
             logic_uScriptAct_SetInt_uScriptAct_SetInt_48.In(logic_uScriptAct_SetInt_Value_48, out logic_uScriptAct_SetInt_Target_48);
             property_SquareStatus_Detox_ScriptEditor_Parameter_SquareStatus_43 = logic_uScriptAct_SetInt_Target_48;
             property_SquareStatus_Detox_ScriptEditor_Parameter_SquareStatus_43_Set_Refresh();
-            bool logic_uScriptAct_SetInt_Out_48 = logic_uScriptAct_SetInt_uScriptAct_SetInt_48.Out;
             {
-                if (logic_uScriptAct_SetInt_Out_48 == true)
+                if (logic_uScriptAct_SetInt_uScriptAct_SetInt_48.Out == true)
                 {
                     Relay_In_47();
                 }
@@ -644,9 +630,8 @@ public partial class GameOver : uScriptLogic
             logic_uScriptAct_Delay_Duration_49 = TileSwitchDelay;
             logic_uScriptAct_Delay_uScriptAct_Delay_49.In(logic_uScriptAct_Delay_Duration_49, logic_uScriptAct_Delay_SingleFrame_49);
             logic_uScriptAct_Delay_DrivenDelay_49 = true;
-            bool logic_uScriptAct_Delay_AfterDelay_49 = logic_uScriptAct_Delay_uScriptAct_Delay_49.AfterDelay;
             {
-                if (logic_uScriptAct_Delay_AfterDelay_49 == true)
+                if (logic_uScriptAct_Delay_uScriptAct_Delay_49.AfterDelay == true)
                 {
                     Relay_In_42();
                 }
@@ -659,9 +644,8 @@ public partial class GameOver : uScriptLogic
             logic_uScriptAct_Delay_Duration_49 = TileSwitchDelay;
             logic_uScriptAct_Delay_uScriptAct_Delay_49.Stop(logic_uScriptAct_Delay_Duration_49, logic_uScriptAct_Delay_SingleFrame_49);
             logic_uScriptAct_Delay_DrivenDelay_49 = true;
-            bool logic_uScriptAct_Delay_AfterDelay_49 = logic_uScriptAct_Delay_uScriptAct_Delay_49.AfterDelay;
             {
-                if (logic_uScriptAct_Delay_AfterDelay_49 == true)
+                if (logic_uScriptAct_Delay_uScriptAct_Delay_49.AfterDelay == true)
                 {
                     Relay_In_42();
                 }
@@ -723,9 +707,8 @@ public partial class GameOver : uScriptLogic
             // nothing further from these comparisons.
             logic_uScriptCon_CompareString_A_57 = local_56_System_String;
             logic_uScriptCon_CompareString_uScriptCon_CompareString_57.In(logic_uScriptCon_CompareString_A_57, logic_uScriptCon_CompareString_B_57);
-            bool logic_uScriptCon_CompareString_Same_57 = logic_uScriptCon_CompareString_uScriptCon_CompareString_57.Same;
             {
-                if (logic_uScriptCon_CompareString_Same_57 == true)
+                if (logic_uScriptCon_CompareString_uScriptCon_CompareString_57.Same == true)
                 {
                     Relay_In_61();
                 }
@@ -739,9 +722,8 @@ public partial class GameOver : uScriptLogic
             // TileSwitchDelay.
             logic_uScriptAct_Delay_uScriptAct_Delay_58.In(logic_uScriptAct_Delay_Duration_58, logic_uScriptAct_Delay_SingleFrame_58);
             logic_uScriptAct_Delay_DrivenDelay_58 = true;
-            bool logic_uScriptAct_Delay_AfterDelay_58 = logic_uScriptAct_Delay_uScriptAct_Delay_58.AfterDelay;
             {
-                if (logic_uScriptAct_Delay_AfterDelay_58 == true)
+                if (logic_uScriptAct_Delay_uScriptAct_Delay_58.AfterDelay == true)
                 {
                     Relay_In_63();
                 }
@@ -753,9 +735,8 @@ public partial class GameOver : uScriptLogic
         {
             logic_uScriptAct_Delay_uScriptAct_Delay_58.Stop(logic_uScriptAct_Delay_Duration_58, logic_uScriptAct_Delay_SingleFrame_58);
             logic_uScriptAct_Delay_DrivenDelay_58 = true;
-            bool logic_uScriptAct_Delay_AfterDelay_58 = logic_uScriptAct_Delay_uScriptAct_Delay_58.AfterDelay;
             {
-                if (logic_uScriptAct_Delay_AfterDelay_58 == true)
+                if (logic_uScriptAct_Delay_uScriptAct_Delay_58.AfterDelay == true)
                 {
                     Relay_In_63();
                 }
@@ -780,9 +761,8 @@ public partial class GameOver : uScriptLogic
             logic_uScriptAct_SetString_uScriptAct_SetString_59.In(logic_uScriptAct_SetString_Value_59, logic_uScriptAct_SetString_ToUpperCase_59, logic_uScriptAct_SetString_ToLowerCase_59, logic_uScriptAct_SetString_TrimWhitespace_59, out logic_uScriptAct_SetString_Target_59);
             property_text_Detox_ScriptEditor_Parameter_text_62 = logic_uScriptAct_SetString_Target_59;
             property_text_Detox_ScriptEditor_Parameter_text_62_Set_Refresh();
-            bool logic_uScriptAct_SetString_Out_59 = logic_uScriptAct_SetString_uScriptAct_SetString_59.Out;
             {
-                if (logic_uScriptAct_SetString_Out_59 == true)
+                if (logic_uScriptAct_SetString_uScriptAct_SetString_59.Out == true)
                 {
                     Relay_In_58();
                 }
@@ -868,9 +848,8 @@ public partial class GameOver : uScriptLogic
             // The signal is sent only when the preference write reports Out. The key name and the
             // value are fields set by the graph, not computed here.
             logic_uScriptAct_SetPreferenceKeyInt_uScriptAct_SetPreferenceKeyInt_63.In(logic_uScriptAct_SetPreferenceKeyInt_KeyName_63, logic_uScriptAct_SetPreferenceKeyInt_Value_63);
-            bool logic_uScriptAct_SetPreferenceKeyInt_Out_63 = logic_uScriptAct_SetPreferenceKeyInt_uScriptAct_SetPreferenceKeyInt_63.Out;
             {
-                if (logic_uScriptAct_SetPreferenceKeyInt_Out_63 == true)
+                if (logic_uScriptAct_SetPreferenceKeyInt_uScriptAct_SetPreferenceKeyInt_63.Out == true)
                 {
                     Relay_SendSignal_66();
                 }
@@ -884,9 +863,8 @@ public partial class GameOver : uScriptLogic
             // example, 1 s plus 2 s gives 3 s before the preference write and the signal.
             logic_uScriptAct_Delay_uScriptAct_Delay_64.In(logic_uScriptAct_Delay_Duration_64, logic_uScriptAct_Delay_SingleFrame_64);
             logic_uScriptAct_Delay_DrivenDelay_64 = true;
-            bool logic_uScriptAct_Delay_AfterDelay_64 = logic_uScriptAct_Delay_uScriptAct_Delay_64.AfterDelay;
             {
-                if (logic_uScriptAct_Delay_AfterDelay_64 == true)
+                if (logic_uScriptAct_Delay_uScriptAct_Delay_64.AfterDelay == true)
                 {
                     // In the same step, the closing text starts its chain toward saving and
                     // local_65 is turned off.

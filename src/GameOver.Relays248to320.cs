@@ -61,8 +61,7 @@ public partial class GameOver : uScriptLogic
         // Marks the delay as driven so later driven updates keep advancing it. The AfterDelay
         // check below covers a delay that already reports done on this call.
         this.logic_uScriptAct_Delay_DrivenDelay_250 = true;
-        bool test = logic_uScriptAct_Delay_uScriptAct_Delay_250.AfterDelay;
-        if ( test == true )
+        if ( logic_uScriptAct_Delay_uScriptAct_Delay_250.AfterDelay == true )
         {
             Relay_In_1();
         }
@@ -77,8 +76,7 @@ public partial class GameOver : uScriptLogic
         this.logic_uScriptAct_Delay_Duration_250 = DelayBeforeGameOverUI;
         logic_uScriptAct_Delay_uScriptAct_Delay_250.Stop(this.logic_uScriptAct_Delay_Duration_250, logic_uScriptAct_Delay_SingleFrame_250);
         this.logic_uScriptAct_Delay_DrivenDelay_250 = true;
-        bool test = logic_uScriptAct_Delay_uScriptAct_Delay_250.AfterDelay;
-        if ( test == true )
+        if ( logic_uScriptAct_Delay_uScriptAct_Delay_250.AfterDelay == true )
         {
             Relay_In_1();
         }
@@ -530,8 +528,7 @@ public partial class GameOver : uScriptLogic
     {
         logic_uScriptAct_Delay_uScriptAct_Delay_316.In(this.logic_uScriptAct_Delay_Duration_316, logic_uScriptAct_Delay_SingleFrame_316);
         this.logic_uScriptAct_Delay_DrivenDelay_316 = true;
-        bool test = logic_uScriptAct_Delay_uScriptAct_Delay_316.AfterDelay;
-        if ( test == true )
+        if ( logic_uScriptAct_Delay_uScriptAct_Delay_316.AfterDelay == true )
         {
             Relay_TurnOff_134();
         }
@@ -541,8 +538,7 @@ public partial class GameOver : uScriptLogic
     {
         logic_uScriptAct_Delay_uScriptAct_Delay_316.Stop(this.logic_uScriptAct_Delay_Duration_316, logic_uScriptAct_Delay_SingleFrame_316);
         this.logic_uScriptAct_Delay_DrivenDelay_316 = true;
-        bool test = logic_uScriptAct_Delay_uScriptAct_Delay_316.AfterDelay;
-        if ( test == true )
+        if ( logic_uScriptAct_Delay_uScriptAct_Delay_316.AfterDelay == true )
         {
             Relay_TurnOff_134();
         }
@@ -569,8 +565,7 @@ public partial class GameOver : uScriptLogic
     {
         logic_uScriptAct_Delay_uScriptAct_Delay_317.In(this.logic_uScriptAct_Delay_Duration_317, logic_uScriptAct_Delay_SingleFrame_317);
         this.logic_uScriptAct_Delay_DrivenDelay_317 = true;
-        bool test = logic_uScriptAct_Delay_uScriptAct_Delay_317.AfterDelay;
-        if ( test == true )
+        if ( logic_uScriptAct_Delay_uScriptAct_Delay_317.AfterDelay == true )
         {
             Relay_In_135();
         }
@@ -580,8 +575,7 @@ public partial class GameOver : uScriptLogic
     {
         logic_uScriptAct_Delay_uScriptAct_Delay_317.Stop(this.logic_uScriptAct_Delay_Duration_317, logic_uScriptAct_Delay_SingleFrame_317);
         this.logic_uScriptAct_Delay_DrivenDelay_317 = true;
-        bool test = logic_uScriptAct_Delay_uScriptAct_Delay_317.AfterDelay;
-        if ( test == true )
+        if ( logic_uScriptAct_Delay_uScriptAct_Delay_317.AfterDelay == true )
         {
             Relay_In_135();
         }
@@ -643,8 +637,7 @@ public partial class GameOver : uScriptLogic
     {
         logic_uScriptAct_Delay_uScriptAct_Delay_319.In(this.logic_uScriptAct_Delay_Duration_319, logic_uScriptAct_Delay_SingleFrame_319);
         this.logic_uScriptAct_Delay_DrivenDelay_319 = true;
-        bool test = logic_uScriptAct_Delay_uScriptAct_Delay_319.AfterDelay;
-        if ( test == true )
+        if ( logic_uScriptAct_Delay_uScriptAct_Delay_319.AfterDelay == true )
         {
             Relay_Open_318();
         }
@@ -654,8 +647,7 @@ public partial class GameOver : uScriptLogic
     {
         logic_uScriptAct_Delay_uScriptAct_Delay_319.Stop(this.logic_uScriptAct_Delay_Duration_319, logic_uScriptAct_Delay_SingleFrame_319);
         this.logic_uScriptAct_Delay_DrivenDelay_319 = true;
-        bool test = logic_uScriptAct_Delay_uScriptAct_Delay_319.AfterDelay;
-        if ( test == true )
+        if ( logic_uScriptAct_Delay_uScriptAct_Delay_319.AfterDelay == true )
         {
             Relay_Open_318();
         }
@@ -681,8 +673,7 @@ public partial class GameOver : uScriptLogic
     {
         logic_uScriptAct_Delay_uScriptAct_Delay_320.In(this.logic_uScriptAct_Delay_Duration_320, logic_uScriptAct_Delay_SingleFrame_320);
         this.logic_uScriptAct_Delay_DrivenDelay_320 = true;
-        bool test = logic_uScriptAct_Delay_uScriptAct_Delay_320.AfterDelay;
-        if ( test == true )
+        if ( logic_uScriptAct_Delay_uScriptAct_Delay_320.AfterDelay == true )
         {
             Relay_SendSignal_67();
         }

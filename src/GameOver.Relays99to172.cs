@@ -85,8 +85,7 @@ public partial class GameOver : uScriptLogic
         logic_uScriptAct_Toggle_Target_101 = gameObjectList.ToArray();
         logic_uScriptAct_Toggle_uScriptAct_Toggle_101.TurnOn( logic_uScriptAct_Toggle_Target_101, logic_uScriptAct_Toggle_IgnoreChildren_101 );
         {
-            bool test = logic_uScriptAct_Toggle_uScriptAct_Toggle_101.Out;
-                if(test == true)
+                if(logic_uScriptAct_Toggle_uScriptAct_Toggle_101.Out == true)
             {
                 Relay_In_104();
             }
@@ -104,8 +103,7 @@ public partial class GameOver : uScriptLogic
         logic_uScriptAct_Toggle_Target_101 = gameObjectList.ToArray();
         logic_uScriptAct_Toggle_uScriptAct_Toggle_101.TurnOff( logic_uScriptAct_Toggle_Target_101, logic_uScriptAct_Toggle_IgnoreChildren_101 );
         {
-            bool test = logic_uScriptAct_Toggle_uScriptAct_Toggle_101.Out;
-                if(test == true)
+                if(logic_uScriptAct_Toggle_uScriptAct_Toggle_101.Out == true)
             {
                 Relay_In_104();
             }
@@ -129,8 +127,7 @@ public partial class GameOver : uScriptLogic
             // Example with Comment01..04 = 10, 50, 100, 200 and a score of 75: 75 > 10, 75 > 50,
             // 75 <= 100, so Comment03Text is shown. A score equal to a threshold gets the lower
             // band, so 50 shows Comment02Text.
-            bool test = logic_uScriptAct_Toggle_uScriptAct_Toggle_101.Out;
-                if(test == true)
+                if(logic_uScriptAct_Toggle_uScriptAct_Toggle_101.Out == true)
             {
                 Relay_In_104();
             }
@@ -145,8 +142,7 @@ public partial class GameOver : uScriptLogic
         logic_uScriptAct_IntToString_uScriptAct_IntToString_102.In( logic_uScriptAct_IntToString_Target_102, logic_uScriptAct_IntToString_StandardFormat_102, logic_uScriptAct_IntToString_CustomFormat_102, logic_uScriptAct_IntToString_CustomCulture_102, out logic_uScriptAct_IntToString_Result_102 );
         local_111_System_String = logic_uScriptAct_IntToString_Result_102;
         {
-            bool test = logic_uScriptAct_IntToString_uScriptAct_IntToString_102.Out;
-                if(test == true)
+                if(logic_uScriptAct_IntToString_uScriptAct_IntToString_102.Out == true)
             {
                 Relay_In_113();
             }
@@ -171,8 +167,7 @@ public partial class GameOver : uScriptLogic
     {
         logic_uScriptAct_PlayAnimation_uScriptAct_PlayAnimation_104.In( logic_uScriptAct_PlayAnimation_Target_104, logic_uScriptAct_PlayAnimation_Animation_104, logic_uScriptAct_PlayAnimation_SpeedFactor_104, logic_uScriptAct_PlayAnimation_AnimWrapMode_104, logic_uScriptAct_PlayAnimation_StopOtherAnimations_104 );
         {
-            bool test = logic_uScriptAct_PlayAnimation_uScriptAct_PlayAnimation_104.Out;
-                if(test == true)
+                if(logic_uScriptAct_PlayAnimation_uScriptAct_PlayAnimation_104.Out == true)
             {
                 Relay_In_92();
             }
@@ -189,8 +184,7 @@ public partial class GameOver : uScriptLogic
         logic_uScriptAct_GetPreferenceKeyInt_uScriptAct_GetPreferenceKeyInt_105.In( logic_uScriptAct_GetPreferenceKeyInt_KeyName_105, logic_uScriptAct_GetPreferenceKeyInt_DefaultValue_105, out logic_uScriptAct_GetPreferenceKeyInt_Value_105 );
         local_106_System_Int32 = logic_uScriptAct_GetPreferenceKeyInt_Value_105;
         {
-            bool test = logic_uScriptAct_GetPreferenceKeyInt_uScriptAct_GetPreferenceKeyInt_105.Out;
-                if(test == true)
+                if(logic_uScriptAct_GetPreferenceKeyInt_uScriptAct_GetPreferenceKeyInt_105.Out == true)
             {
                 Relay_In_102();
                 Relay_In_321();
@@ -207,8 +201,7 @@ public partial class GameOver : uScriptLogic
         // Value_107 is not assigned here, so this saves whatever that field holds, not local_106.
         logic_uScriptAct_SetPreferenceKeyInt_uScriptAct_SetPreferenceKeyInt_107.In( logic_uScriptAct_SetPreferenceKeyInt_KeyName_107, logic_uScriptAct_SetPreferenceKeyInt_Value_107 );
         {
-            bool test = logic_uScriptAct_SetPreferenceKeyInt_uScriptAct_SetPreferenceKeyInt_107.Out;
-                if(test == true)
+                if(logic_uScriptAct_SetPreferenceKeyInt_uScriptAct_SetPreferenceKeyInt_107.Out == true)
             {
                 Relay_SendSignal_108();
             }
@@ -219,8 +212,7 @@ public partial class GameOver : uScriptLogic
     {
         logic_uScriptAct_SendSignal_uScriptAct_SendSignal_108.SendSignal( logic_uScriptAct_SendSignal_objectToSignal_108, logic_uScriptAct_SendSignal_signalName_108 );
         {
-            bool test = logic_uScriptAct_SendSignal_uScriptAct_SendSignal_108.Out;
-                if(test == true)
+                if(logic_uScriptAct_SendSignal_uScriptAct_SendSignal_108.Out == true)
             {
                 Relay_SendSignal_80();
             }
@@ -243,8 +235,7 @@ public partial class GameOver : uScriptLogic
         property_text_Detox_ScriptEditor_Parameter_text_94 = logic_uScriptAct_SetString_Target_113;
         property_text_Detox_ScriptEditor_Parameter_text_94_Set_Refresh();
         {
-            bool test = logic_uScriptAct_SetString_uScriptAct_SetString_113.Out;
-                if(test == true)
+                if(logic_uScriptAct_SetString_uScriptAct_SetString_113.Out == true)
             {
                 Relay_In_107();
             }
@@ -279,8 +270,7 @@ public partial class GameOver : uScriptLogic
     {
         logic_uScriptAct_PlayAnimation_uScriptAct_PlayAnimation_116.In( logic_uScriptAct_PlayAnimation_Target_116, logic_uScriptAct_PlayAnimation_Animation_116, logic_uScriptAct_PlayAnimation_SpeedFactor_116, logic_uScriptAct_PlayAnimation_AnimWrapMode_116, logic_uScriptAct_PlayAnimation_StopOtherAnimations_116 );
         {
-            bool test = logic_uScriptAct_PlayAnimation_uScriptAct_PlayAnimation_116.Out;
-                if(test == true)
+                if(logic_uScriptAct_PlayAnimation_uScriptAct_PlayAnimation_116.Out == true)
             {
                 Relay_In_115();
             }
@@ -445,8 +435,7 @@ public partial class GameOver : uScriptLogic
         logic_uScriptAct_GetPreferenceKeyInt_uScriptAct_GetPreferenceKeyInt_135.In( logic_uScriptAct_GetPreferenceKeyInt_KeyName_135, logic_uScriptAct_GetPreferenceKeyInt_DefaultValue_135, out logic_uScriptAct_GetPreferenceKeyInt_Value_135 );
         local_136_System_Int32 = logic_uScriptAct_GetPreferenceKeyInt_Value_135;
         {
-            bool test = logic_uScriptAct_GetPreferenceKeyInt_uScriptAct_GetPreferenceKeyInt_135.Out;
-                if(test == true)
+                if(logic_uScriptAct_GetPreferenceKeyInt_uScriptAct_GetPreferenceKeyInt_135.Out == true)
             {
                 Relay_In_137();
             }
@@ -492,8 +481,7 @@ public partial class GameOver : uScriptLogic
         property_text_Detox_ScriptEditor_Parameter_text_139 = logic_uScriptAct_SetString_Target_140;
         property_text_Detox_ScriptEditor_Parameter_text_139_Set_Refresh();
         {
-            bool test = logic_uScriptAct_SetString_uScriptAct_SetString_140.Out;
-                if(test == true)
+                if(logic_uScriptAct_SetString_uScriptAct_SetString_140.Out == true)
             {
                 Relay_In_318();
             }
@@ -506,8 +494,7 @@ public partial class GameOver : uScriptLogic
         logic_uScriptAct_IntToString_uScriptAct_IntToString_141.In( logic_uScriptAct_IntToString_Target_141, logic_uScriptAct_IntToString_StandardFormat_141, logic_uScriptAct_IntToString_CustomFormat_141, logic_uScriptAct_IntToString_CustomCulture_141, out logic_uScriptAct_IntToString_Result_141 );
         local_143_System_String = logic_uScriptAct_IntToString_Result_141;
         {
-            bool test = logic_uScriptAct_IntToString_uScriptAct_IntToString_141.Out;
-                if(test == true)
+                if(logic_uScriptAct_IntToString_uScriptAct_IntToString_141.Out == true)
             {
                 Relay_In_142();
             }
@@ -524,8 +511,7 @@ public partial class GameOver : uScriptLogic
         logic_uScriptAct_Concatenate_uScriptAct_Concatenate_142.In( logic_uScriptAct_Concatenate_A_142, logic_uScriptAct_Concatenate_B_142, logic_uScriptAct_Concatenate_Separator_142, out logic_uScriptAct_Concatenate_Result_142 );
         local_144_System_String = logic_uScriptAct_Concatenate_Result_142;
         {
-            bool test = logic_uScriptAct_Concatenate_uScriptAct_Concatenate_142.Out;
-                if(test == true)
+                if(logic_uScriptAct_Concatenate_uScriptAct_Concatenate_142.Out == true)
             {
                 Relay_In_140();
             }
@@ -581,8 +567,7 @@ public partial class GameOver : uScriptLogic
         property_sprite_Detox_ScriptEditor_Parameter_sprite_146 = logic_uScriptAct_SetSprite_Target_147;
         property_sprite_Detox_ScriptEditor_Parameter_sprite_146_Set_Refresh();
         {
-            bool test = logic_uScriptAct_SetSprite_uScriptAct_SetSprite_147.Out;
-                if(test == true)
+                if(logic_uScriptAct_SetSprite_uScriptAct_SetSprite_147.Out == true)
             {
                 Relay_In_153();
             }
@@ -596,8 +581,7 @@ public partial class GameOver : uScriptLogic
         property_text_Detox_ScriptEditor_Parameter_text_149 = logic_uScriptAct_SetString_Target_151;
         property_text_Detox_ScriptEditor_Parameter_text_149_Set_Refresh();
         {
-            bool test = logic_uScriptAct_SetString_uScriptAct_SetString_151.Out;
-                if(test == true)
+                if(logic_uScriptAct_SetString_uScriptAct_SetString_151.Out == true)
             {
                 Relay_In_152();
             }
@@ -616,8 +600,7 @@ public partial class GameOver : uScriptLogic
         logic_uScriptAct_GetPreferenceKeyInt_uScriptAct_GetPreferenceKeyInt_153.In( logic_uScriptAct_GetPreferenceKeyInt_KeyName_153, logic_uScriptAct_GetPreferenceKeyInt_DefaultValue_153, out logic_uScriptAct_GetPreferenceKeyInt_Value_153 );
         local_154_System_Int32 = logic_uScriptAct_GetPreferenceKeyInt_Value_153;
         {
-            bool test = logic_uScriptAct_GetPreferenceKeyInt_uScriptAct_GetPreferenceKeyInt_153.Out;
-                if(test == true)
+                if(logic_uScriptAct_GetPreferenceKeyInt_uScriptAct_GetPreferenceKeyInt_153.Out == true)
             {
                 Relay_In_155();
             }
@@ -630,8 +613,7 @@ public partial class GameOver : uScriptLogic
         logic_uScriptAct_IntToString_uScriptAct_IntToString_155.In( logic_uScriptAct_IntToString_Target_155, logic_uScriptAct_IntToString_StandardFormat_155, logic_uScriptAct_IntToString_CustomFormat_155, logic_uScriptAct_IntToString_CustomCulture_155, out logic_uScriptAct_IntToString_Result_155 );
         local_156_System_String = logic_uScriptAct_IntToString_Result_155;
         {
-            bool test = logic_uScriptAct_IntToString_uScriptAct_IntToString_155.Out;
-                if(test == true)
+                if(logic_uScriptAct_IntToString_uScriptAct_IntToString_155.Out == true)
             {
                 Relay_In_157();
             }
@@ -647,8 +629,7 @@ public partial class GameOver : uScriptLogic
         logic_uScriptAct_Concatenate_uScriptAct_Concatenate_157.In( logic_uScriptAct_Concatenate_A_157, logic_uScriptAct_Concatenate_B_157, logic_uScriptAct_Concatenate_Separator_157, out logic_uScriptAct_Concatenate_Result_157 );
         local_158_System_String = logic_uScriptAct_Concatenate_Result_157;
         {
-            bool test = logic_uScriptAct_Concatenate_uScriptAct_Concatenate_157.Out;
-                if(test == true)
+                if(logic_uScriptAct_Concatenate_uScriptAct_Concatenate_157.Out == true)
             {
                 Relay_In_151();
             }
@@ -661,8 +642,7 @@ public partial class GameOver : uScriptLogic
         logic_uScriptAct_IntToString_uScriptAct_IntToString_161.In( logic_uScriptAct_IntToString_Target_161, logic_uScriptAct_IntToString_StandardFormat_161, logic_uScriptAct_IntToString_CustomFormat_161, logic_uScriptAct_IntToString_CustomCulture_161, out logic_uScriptAct_IntToString_Result_161 );
         local_163_System_String = logic_uScriptAct_IntToString_Result_161;
         {
-            bool test = logic_uScriptAct_IntToString_uScriptAct_IntToString_161.Out;
-                if(test == true)
+                if(logic_uScriptAct_IntToString_uScriptAct_IntToString_161.Out == true)
             {
                 Relay_In_166();
             }
@@ -681,8 +661,7 @@ public partial class GameOver : uScriptLogic
         logic_uScriptAct_GetPreferenceKeyInt_uScriptAct_GetPreferenceKeyInt_165.In( logic_uScriptAct_GetPreferenceKeyInt_KeyName_165, logic_uScriptAct_GetPreferenceKeyInt_DefaultValue_165, out logic_uScriptAct_GetPreferenceKeyInt_Value_165 );
         local_159_System_Int32 = logic_uScriptAct_GetPreferenceKeyInt_Value_165;
         {
-            bool test = logic_uScriptAct_GetPreferenceKeyInt_uScriptAct_GetPreferenceKeyInt_165.Out;
-                if(test == true)
+                if(logic_uScriptAct_GetPreferenceKeyInt_uScriptAct_GetPreferenceKeyInt_165.Out == true)
             {
                 Relay_In_161();
             }
@@ -697,8 +676,7 @@ public partial class GameOver : uScriptLogic
         logic_uScriptAct_Concatenate_uScriptAct_Concatenate_166.In( logic_uScriptAct_Concatenate_A_166, logic_uScriptAct_Concatenate_B_166, logic_uScriptAct_Concatenate_Separator_166, out logic_uScriptAct_Concatenate_Result_166 );
         local_160_System_String = logic_uScriptAct_Concatenate_Result_166;
         {
-            bool test = logic_uScriptAct_Concatenate_uScriptAct_Concatenate_166.Out;
-                if(test == true)
+                if(logic_uScriptAct_Concatenate_uScriptAct_Concatenate_166.Out == true)
             {
                 Relay_In_168();
             }
@@ -717,8 +695,7 @@ public partial class GameOver : uScriptLogic
         property_sprite_Detox_ScriptEditor_Parameter_sprite_146 = logic_uScriptAct_SetSprite_Target_167;
         property_sprite_Detox_ScriptEditor_Parameter_sprite_146_Set_Refresh();
         {
-            bool test = logic_uScriptAct_SetSprite_uScriptAct_SetSprite_167.Out;
-                if(test == true)
+                if(logic_uScriptAct_SetSprite_uScriptAct_SetSprite_167.Out == true)
             {
                 Relay_In_165();
             }
@@ -732,8 +709,7 @@ public partial class GameOver : uScriptLogic
         property_text_Detox_ScriptEditor_Parameter_text_149 = logic_uScriptAct_SetString_Target_168;
         property_text_Detox_ScriptEditor_Parameter_text_149_Set_Refresh();
         {
-            bool test = logic_uScriptAct_SetString_uScriptAct_SetString_168.Out;
-                if(test == true)
+                if(logic_uScriptAct_SetString_uScriptAct_SetString_168.Out == true)
             {
                 Relay_In_162();
             }
@@ -750,8 +726,7 @@ public partial class GameOver : uScriptLogic
         property_text_Detox_ScriptEditor_Parameter_text_149 = logic_uScriptAct_SetString_Target_170;
         property_text_Detox_ScriptEditor_Parameter_text_149_Set_Refresh();
         {
-            bool test = logic_uScriptAct_SetString_uScriptAct_SetString_170.Out;
-                if(test == true)
+                if(logic_uScriptAct_SetString_uScriptAct_SetString_170.Out == true)
             {
                 Relay_In_178();
             }
@@ -768,8 +743,7 @@ public partial class GameOver : uScriptLogic
         property_sprite_Detox_ScriptEditor_Parameter_sprite_146 = logic_uScriptAct_SetSprite_Target_172;
         property_sprite_Detox_ScriptEditor_Parameter_sprite_146_Set_Refresh();
         {
-            bool test = logic_uScriptAct_SetSprite_uScriptAct_SetSprite_172.Out;
-                if(test == true)
+                if(logic_uScriptAct_SetSprite_uScriptAct_SetSprite_172.Out == true)
             {
                 Relay_In_177();
             }

@@ -80,8 +80,7 @@ public partial class MainMenu : uScriptLogic
       // starts delay 8. The separate Finished event, raised when the clip ends, continues to
       // animation 1 through Relay_Finished_0.
       logic_uScriptAct_PlayAnimation_uScriptAct_PlayAnimation_0.In(logic_uScriptAct_PlayAnimation_Target_0, logic_uScriptAct_PlayAnimation_Animation_0, logic_uScriptAct_PlayAnimation_SpeedFactor_0, logic_uScriptAct_PlayAnimation_AnimWrapMode_0, logic_uScriptAct_PlayAnimation_StopOtherAnimations_0);
-      bool logic_uScriptAct_PlayAnimation_uScriptAct_PlayAnimation_0_Out = logic_uScriptAct_PlayAnimation_uScriptAct_PlayAnimation_0.Out;
-      if (logic_uScriptAct_PlayAnimation_uScriptAct_PlayAnimation_0_Out == true)
+      if (logic_uScriptAct_PlayAnimation_uScriptAct_PlayAnimation_0.Out == true)
       {
          Relay_In_8();
       }
@@ -101,8 +100,7 @@ public partial class MainMenu : uScriptLogic
       // This is the second intro step. Starting it triggers both the delay that shows local_10 and
       // the write of the saved setting.
       logic_uScriptAct_PlayAnimation_uScriptAct_PlayAnimation_1.In(logic_uScriptAct_PlayAnimation_Target_1, logic_uScriptAct_PlayAnimation_Animation_1, logic_uScriptAct_PlayAnimation_SpeedFactor_1, logic_uScriptAct_PlayAnimation_AnimWrapMode_1, logic_uScriptAct_PlayAnimation_StopOtherAnimations_1);
-      bool logic_uScriptAct_PlayAnimation_uScriptAct_PlayAnimation_1_Out = logic_uScriptAct_PlayAnimation_uScriptAct_PlayAnimation_1.Out;
-      if (logic_uScriptAct_PlayAnimation_uScriptAct_PlayAnimation_1_Out == true)
+      if (logic_uScriptAct_PlayAnimation_uScriptAct_PlayAnimation_1.Out == true)
       {
          // Two branches start together. Relay_In_9 waits, then shows the object in local_10.
          // Relay_In_12 writes the saved setting. Their order here only decides which call is made
@@ -285,8 +283,7 @@ public partial class MainMenu : uScriptLogic
       logic_uScriptAct_Delay_DrivenDelay_8 = true;
       // AfterDelay is read just after In, so a delay that finishes at once still reaches
       // Relay_TurnOff_4 without waiting for a poll.
-      bool logic_uScriptAct_Delay_uScriptAct_Delay_8_AfterDelay = logic_uScriptAct_Delay_uScriptAct_Delay_8.AfterDelay;
-      if (logic_uScriptAct_Delay_uScriptAct_Delay_8_AfterDelay == true)
+      if (logic_uScriptAct_Delay_uScriptAct_Delay_8.AfterDelay == true)
       {
          Relay_TurnOff_4();
       }
@@ -298,8 +295,7 @@ public partial class MainMenu : uScriptLogic
       // it as finished, Relay_TurnOff_4 can still run after Stop.
       logic_uScriptAct_Delay_uScriptAct_Delay_8.Stop(logic_uScriptAct_Delay_Duration_8, logic_uScriptAct_Delay_SingleFrame_8);
       logic_uScriptAct_Delay_DrivenDelay_8 = true;
-      bool logic_uScriptAct_Delay_uScriptAct_Delay_8_AfterDelay = logic_uScriptAct_Delay_uScriptAct_Delay_8.AfterDelay;
-      if (logic_uScriptAct_Delay_uScriptAct_Delay_8_AfterDelay == true)
+      if (logic_uScriptAct_Delay_uScriptAct_Delay_8.AfterDelay == true)
       {
          Relay_TurnOff_4();
       }
@@ -323,8 +319,7 @@ public partial class MainMenu : uScriptLogic
       // than hiding group 4.
       logic_uScriptAct_Delay_uScriptAct_Delay_9.In(logic_uScriptAct_Delay_Duration_9, logic_uScriptAct_Delay_SingleFrame_9);
       logic_uScriptAct_Delay_DrivenDelay_9 = true;
-      bool logic_uScriptAct_Delay_uScriptAct_Delay_9_AfterDelay = logic_uScriptAct_Delay_uScriptAct_Delay_9.AfterDelay;
-      if (logic_uScriptAct_Delay_uScriptAct_Delay_9_AfterDelay == true)
+      if (logic_uScriptAct_Delay_uScriptAct_Delay_9.AfterDelay == true)
       {
          Relay_TurnOn_6();
       }
@@ -334,8 +329,7 @@ public partial class MainMenu : uScriptLogic
    {
       logic_uScriptAct_Delay_uScriptAct_Delay_9.Stop(logic_uScriptAct_Delay_Duration_9, logic_uScriptAct_Delay_SingleFrame_9);
       logic_uScriptAct_Delay_DrivenDelay_9 = true;
-      bool logic_uScriptAct_Delay_uScriptAct_Delay_9_AfterDelay = logic_uScriptAct_Delay_uScriptAct_Delay_9.AfterDelay;
-      if (logic_uScriptAct_Delay_uScriptAct_Delay_9_AfterDelay == true)
+      if (logic_uScriptAct_Delay_uScriptAct_Delay_9.AfterDelay == true)
       {
          Relay_TurnOn_6();
       }
@@ -366,8 +360,7 @@ public partial class MainMenu : uScriptLogic
       // This is the animation for the branch where the saved value equals B. While it plays, the
       // object in local_20 is shown and the shared delay 21 starts.
       logic_uScriptAct_PlayAnimation_uScriptAct_PlayAnimation_11.In(logic_uScriptAct_PlayAnimation_Target_11, logic_uScriptAct_PlayAnimation_Animation_11, logic_uScriptAct_PlayAnimation_SpeedFactor_11, logic_uScriptAct_PlayAnimation_AnimWrapMode_11, logic_uScriptAct_PlayAnimation_StopOtherAnimations_11);
-      bool logic_uScriptAct_PlayAnimation_uScriptAct_PlayAnimation_11_Out = logic_uScriptAct_PlayAnimation_uScriptAct_PlayAnimation_11.Out;
-      if (logic_uScriptAct_PlayAnimation_uScriptAct_PlayAnimation_11_Out == true)
+      if (logic_uScriptAct_PlayAnimation_uScriptAct_PlayAnimation_11.Out == true)
       {
          Relay_TurnOn_19();
          Relay_In_21();
@@ -414,8 +407,7 @@ public partial class MainMenu : uScriptLogic
       // local_15 is stored before Out is tested, so it holds the read value even when the chain
       // does not go on to Relay_In_13.
       local_15_System_Int32 = logic_uScriptAct_GetPreferenceKeyInt_Value_14;
-      bool logic_uScriptAct_GetPreferenceKeyInt_uScriptAct_GetPreferenceKeyInt_14_Out = logic_uScriptAct_GetPreferenceKeyInt_uScriptAct_GetPreferenceKeyInt_14.Out;
-      if (logic_uScriptAct_GetPreferenceKeyInt_uScriptAct_GetPreferenceKeyInt_14_Out == true)
+      if (logic_uScriptAct_GetPreferenceKeyInt_uScriptAct_GetPreferenceKeyInt_14.Out == true)
       {
          Relay_In_13();
       }
@@ -432,8 +424,7 @@ public partial class MainMenu : uScriptLogic
       // This is the animation for the branch where the saved value differs from B. It shows
       // local_18 instead of local_20 and starts the same delay 21.
       logic_uScriptAct_PlayAnimation_uScriptAct_PlayAnimation_16.In(logic_uScriptAct_PlayAnimation_Target_16, logic_uScriptAct_PlayAnimation_Animation_16, logic_uScriptAct_PlayAnimation_SpeedFactor_16, logic_uScriptAct_PlayAnimation_AnimWrapMode_16, logic_uScriptAct_PlayAnimation_StopOtherAnimations_16);
-      bool logic_uScriptAct_PlayAnimation_uScriptAct_PlayAnimation_16_Out = logic_uScriptAct_PlayAnimation_uScriptAct_PlayAnimation_16.Out;
-      if (logic_uScriptAct_PlayAnimation_uScriptAct_PlayAnimation_16_Out == true)
+      if (logic_uScriptAct_PlayAnimation_uScriptAct_PlayAnimation_16.Out == true)
       {
          Relay_TurnOn_17();
          Relay_In_21();
@@ -556,8 +547,7 @@ public partial class MainMenu : uScriptLogic
       // local_23 is hidden after the same duration.
       logic_uScriptAct_Delay_uScriptAct_Delay_21.In(logic_uScriptAct_Delay_Duration_21, logic_uScriptAct_Delay_SingleFrame_21);
       logic_uScriptAct_Delay_DrivenDelay_21 = true;
-      bool logic_uScriptAct_Delay_uScriptAct_Delay_21_AfterDelay = logic_uScriptAct_Delay_uScriptAct_Delay_21.AfterDelay;
-      if (logic_uScriptAct_Delay_uScriptAct_Delay_21_AfterDelay == true)
+      if (logic_uScriptAct_Delay_uScriptAct_Delay_21.AfterDelay == true)
       {
          Relay_TurnOff_22();
       }
@@ -567,8 +557,7 @@ public partial class MainMenu : uScriptLogic
    {
       logic_uScriptAct_Delay_uScriptAct_Delay_21.Stop(logic_uScriptAct_Delay_Duration_21, logic_uScriptAct_Delay_SingleFrame_21);
       logic_uScriptAct_Delay_DrivenDelay_21 = true;
-      bool logic_uScriptAct_Delay_uScriptAct_Delay_21_AfterDelay = logic_uScriptAct_Delay_uScriptAct_Delay_21.AfterDelay;
-      if (logic_uScriptAct_Delay_uScriptAct_Delay_21_AfterDelay == true)
+      if (logic_uScriptAct_Delay_uScriptAct_Delay_21.AfterDelay == true)
       {
          Relay_TurnOff_22();
       }
@@ -644,8 +633,7 @@ public partial class MainMenu : uScriptLogic
       // Relay_SendSignal_73 is signalled only after the write reports Out. If the preference write
       // does not complete its Out, the other menu parts are never signalled.
       logic_uScriptAct_SetPreferenceKeyInt_uScriptAct_SetPreferenceKeyInt_26.In(logic_uScriptAct_SetPreferenceKeyInt_KeyName_26, logic_uScriptAct_SetPreferenceKeyInt_Value_26);
-      bool logic_uScriptAct_SetPreferenceKeyInt_uScriptAct_SetPreferenceKeyInt_26_Out = logic_uScriptAct_SetPreferenceKeyInt_uScriptAct_SetPreferenceKeyInt_26.Out;
-      if (logic_uScriptAct_SetPreferenceKeyInt_uScriptAct_SetPreferenceKeyInt_26_Out == true)
+      if (logic_uScriptAct_SetPreferenceKeyInt_uScriptAct_SetPreferenceKeyInt_26.Out == true)
       {
          Relay_SendSignal_73();
       }
@@ -705,8 +693,7 @@ public partial class MainMenu : uScriptLogic
       logic_uScriptAct_Toggle_uScriptAct_Toggle_27.TurnOn(logic_uScriptAct_Toggle_Target_27, logic_uScriptAct_Toggle_IgnoreChildren_27);
       // Both TurnOn and TurnOff on group 27 continue to Relay_In_29 once the node reports Out.
       // Toggle does not go on to Relay_In_29.
-      bool logic_uScriptAct_Toggle_uScriptAct_Toggle_27_Out = logic_uScriptAct_Toggle_uScriptAct_Toggle_27.Out;
-      if (logic_uScriptAct_Toggle_uScriptAct_Toggle_27_Out == true)
+      if (logic_uScriptAct_Toggle_uScriptAct_Toggle_27.Out == true)
       {
          Relay_In_29();
       }
@@ -744,8 +731,7 @@ public partial class MainMenu : uScriptLogic
       // This mirrors TurnOn_27 but hides the same five objects. It ends in the same Relay_In_29
       // follow-up.
       logic_uScriptAct_Toggle_uScriptAct_Toggle_27.TurnOff(logic_uScriptAct_Toggle_Target_27, logic_uScriptAct_Toggle_IgnoreChildren_27);
-      bool logic_uScriptAct_Toggle_uScriptAct_Toggle_27_Out = logic_uScriptAct_Toggle_uScriptAct_Toggle_27.Out;
-      if (logic_uScriptAct_Toggle_uScriptAct_Toggle_27_Out == true)
+      if (logic_uScriptAct_Toggle_uScriptAct_Toggle_27.Out == true)
       {
          Relay_In_29();
       }

@@ -9,8 +9,7 @@ public partial class MainMenu : uScriptLogic
    private void Relay_SendSignal_71()
 {
                         logic_uScriptAct_SendSignal_uScriptAct_SendSignal_71.SendSignal( logic_uScriptAct_SendSignal_objectToSignal_71, logic_uScriptAct_SendSignal_signalName_71);
-                        bool logic_uScriptAct_SendSignal_uScriptAct_SendSignal_71Out = logic_uScriptAct_SendSignal_uScriptAct_SendSignal_71.Out;
-            if ( logic_uScriptAct_SendSignal_uScriptAct_SendSignal_71Out == true )
+            if ( logic_uScriptAct_SendSignal_uScriptAct_SendSignal_71.Out == true )
             {
 Relay_SendSignal_70();
 
@@ -41,8 +40,7 @@ Relay_In_75();
     private void Relay_SendSignal_73()
 {
                         logic_uScriptAct_SendSignal_uScriptAct_SendSignal_73.SendSignal( logic_uScriptAct_SendSignal_objectToSignal_73, logic_uScriptAct_SendSignal_signalName_73);
-                        bool logic_uScriptAct_SendSignal_uScriptAct_SendSignal_73Out = logic_uScriptAct_SendSignal_uScriptAct_SendSignal_73.Out;
-            if ( logic_uScriptAct_SendSignal_uScriptAct_SendSignal_73Out == true )
+            if ( logic_uScriptAct_SendSignal_uScriptAct_SendSignal_73.Out == true )
             {
 Relay_In_97();
 
@@ -463,8 +461,7 @@ Relay_In_63();
     private void Relay_SendSignal_96()
 {
                         logic_uScriptAct_SendSignal_uScriptAct_SendSignal_96.SendSignal( logic_uScriptAct_SendSignal_objectToSignal_96, logic_uScriptAct_SendSignal_signalName_96);
-                        bool logic_uScriptAct_SendSignal_uScriptAct_SendSignal_96Out = logic_uScriptAct_SendSignal_uScriptAct_SendSignal_96.Out;
-            if ( logic_uScriptAct_SendSignal_uScriptAct_SendSignal_96Out == true )
+            if ( logic_uScriptAct_SendSignal_uScriptAct_SendSignal_96.Out == true )
             {
 Relay_In_99();
 
@@ -601,8 +598,7 @@ if ( logic_uScriptAct_Delay_DrivenDelay_101 && logic_uScriptAct_Delay_uScriptAct
     private void Relay_SendSignal_103()
 {
                         logic_uScriptAct_SendSignal_uScriptAct_SendSignal_103.SendSignal( logic_uScriptAct_SendSignal_objectToSignal_103, logic_uScriptAct_SendSignal_signalName_103);
-                        bool logic_uScriptAct_SendSignal_uScriptAct_SendSignal_103Out = logic_uScriptAct_SendSignal_uScriptAct_SendSignal_103.Out;
-            if ( logic_uScriptAct_SendSignal_uScriptAct_SendSignal_103Out == true )
+            if ( logic_uScriptAct_SendSignal_uScriptAct_SendSignal_103.Out == true )
             {
 Relay_In_104();
 
