@@ -149,8 +149,9 @@ public partial class GameOver : uScriptLogic {
    /// <summary>
    /// This is the hours pass over local_191. While local_191 is at least CompareInt_B_189,
    /// control goes to 192, which subtracts SubtractInt_B_192. It then goes to 193, which adds
-   /// AddInt_B_193 to local_Hours, and comes back here. When local_191 is below that bound, the remainder goes on to the minutes pass in 196. For example, if both B operands
-   /// were 3 and the increment 1, a start of 6 runs 6→3→0 and adds 2 to local_Hours. The compare
+   /// AddInt_B_193 to local_Hours, and comes back here. When local_191 is below that bound, the
+   /// remainder goes on to the minutes pass in 196. For example, if both B operands were 3 and
+   /// the increment 1, a start of 6 runs 6→3→0 and adds 2 to local_Hours. The compare
    /// operand and the subtract operand are separate fields and are read independently.
    /// </summary>
    private void Relay_In_189() {

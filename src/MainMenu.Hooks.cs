@@ -3,8 +3,8 @@ using UnityEngine;
 public partial class MainMenu : uScriptLogic
 {
    /// <summary>
-   /// Hands the owner object to every node of the graph, as GameOver.Lifecycle.cs does; a Send Signal node
-   /// with no target signals this owner.
+   /// Hands the owner object to every node of the graph, as GameOver.Lifecycle.cs does; a Send
+   /// Signal node with no target signals this owner.
    /// </summary>
    public override void SetParent(GameObject g)
    {
@@ -84,8 +84,8 @@ public partial class MainMenu : uScriptLogic
    }
 
    /// <summary>
-   /// Finds the scene objects this graph drives by name. As in GameOver.SyncUnityHooks.cs, an empty field is
-   /// always searched again and a filled one is kept once registered.
+   /// Finds the scene objects this graph drives by name. As in GameOver.SyncUnityHooks.cs, an
+   /// empty field is always searched again and a filled one is kept once registered.
    /// </summary>
    private void SyncUnityHooks()
    {
@@ -337,7 +337,8 @@ public partial class MainMenu : uScriptLogic
    }
 
    /// <summary>
-   /// Brings every _previous shadow up to date and hooks the listeners, as GameOver.EventListeners.cs does.
+   /// Brings every _previous shadow up to date and hooks the listeners, as
+   /// GameOver.EventListeners.cs does.
    /// </summary>
    private void RegisterForUnityHooks()
    {
